@@ -731,6 +731,42 @@ namespace AxVidgrab_NET
             }
         }
         
+        private EventHandler a;
+        
+        private IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler b;
+        
+        private IVideoGrabberNETEvents_OnRawAudioSampleEventHandler c;
+        
+        private IVideoGrabberNETEvents_OnRawVideoSampleEventHandler d;
+        
+        private IVideoGrabberNETEvents_OnRecordingCompletedEventHandler f;
+        
+        private EventHandler g;
+        
+        private EventHandler h;
+        
+        private IVideoGrabberNETEvents_OnRecordingStartedEventHandler i;
+        
+        private IVideoGrabberNETEvents_OnReencodingCompletedEventHandler j;
+        
+        private IVideoGrabberNETEvents_OnReencodingProgressEventHandler k;
+        
+        private IVideoGrabberNETEvents_OnReencodingStartedEventHandler l;
+        
+        private EventHandler m;
+        
+        private IVideoGrabberNETEvents_OnResizeVideoEventHandler n;
+        
+        private EventHandler o;
+        
+        private EventHandler p;
+        
+        private IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler q;
+        
+        private IVideoGrabberNETEvents_OnThreadSyncEventHandler r;
+        
+        private EventHandler s;
+        
         public event EventHandler OnPlayerDurationUpdated
         {
             [MethodImpl(MethodImplOptions.Synchronized)]

@@ -5,8 +5,6 @@ namespace AxVidgrab_NET
     using System.Drawing.Design;
     using System.Windows.Forms;
 
-    [System.ComponentModel.DesignTimeVisible(true)]
-    [System.Windows.Forms.AxHost.ClsidAttribute("{8d1caef5-c19b-45c5-880c-7df0e50276ab}")]
     public partial class AxVideoGrabberNET : System.Windows.Forms.AxHost
     {
 
@@ -21,19 +19,19 @@ namespace AxVidgrab_NET
             // The null test is what makes raising with no subscribers a silent no-op instead of a
             // NullReferenceException. Keep it if the body changes, and keep it in every sibling
             // method.
-            if ((this.OnOnConstrainedResize != null))
+            if ((this.OnConstrainedResize != null))
             {
                 // e is a reference to a mutable object. Every handler, and the caller after the
                 // call returns, sees the same instance, including any field a handler has written.
-                this.OnOnConstrainedResize(sender, e);
+                this.OnConstrainedResize(sender, e);
             }
         }
         
         internal void RaiseOnOnAVIDurationUpdated(object sender, IVideoGrabberNETEvents_OnAVIDurationUpdatedEvent e)
         {
-            if ((this.OnOnAVIDurationUpdated != null))
+            if ((this.OnAVIDurationUpdated != null))
             {
-                this.OnOnAVIDurationUpdated(sender, e);
+                this.OnAVIDurationUpdated(sender, e);
             }
         }
         
@@ -43,185 +41,185 @@ namespace AxVidgrab_NET
         /// </summary>
         internal void RaiseOnOnAudioDeviceSelected(object sender, System.EventArgs e)
         {
-            if ((this.OnOnAudioDeviceSelected != null))
+            if ((this.OnAudioDeviceSelected != null))
             {
-                this.OnOnAudioDeviceSelected(sender, e);
+                this.OnAudioDeviceSelected(sender, e);
             }
         }
         
         internal void RaiseOnOnAudioPeak(object sender, IVideoGrabberNETEvents_OnAudioPeakEvent e)
         {
-            if ((this.OnOnAudioPeak != null))
+            if ((this.OnAudioPeak != null))
             {
-                this.OnOnAudioPeak(sender, e);
+                this.OnAudioPeak(sender, e);
             }
         }
         
         internal void RaiseOnOnBacktimedFramesCountReached(object sender, System.EventArgs e)
         {
-            if ((this.OnOnBacktimedFramesCountReached != null))
+            if ((this.OnBacktimedFramesCountReached != null))
             {
-                this.OnOnBacktimedFramesCountReached(sender, e);
+                this.OnBacktimedFramesCountReached(sender, e);
             }
         }
         
         internal void RaiseOnOnBitmapsLoadingProgress(object sender, IVideoGrabberNETEvents_OnBitmapsLoadingProgressEvent e)
         {
-            if ((this.OnOnBitmapsLoadingProgress != null))
+            if ((this.OnBitmapsLoadingProgress != null))
             {
-                this.OnOnBitmapsLoadingProgress(sender, e);
+                this.OnBitmapsLoadingProgress(sender, e);
             }
         }
         
         internal void RaiseOnOnClick(object sender, System.EventArgs e)
         {
-            if ((this.OnOnClick != null))
+            if ((this.OnClick != null))
             {
-                this.OnOnClick(sender, e);
+                this.OnClick(sender, e);
             }
         }
         
         internal void RaiseOnOnDblClick(object sender, System.EventArgs e)
         {
-            if ((this.OnOnDblClick != null))
+            if ((this.OnDblClick != null))
             {
-                this.OnOnDblClick(sender, e);
+                this.OnDblClick(sender, e);
             }
         }
         
         internal void RaiseOnOnClientConnection(object sender, IVideoGrabberNETEvents_OnClientConnectionEvent e)
         {
-            if ((this.OnOnClientConnection != null))
+            if ((this.OnClientConnection != null))
             {
-                this.OnOnClientConnection(sender, e);
+                this.OnClientConnection(sender, e);
             }
         }
         
         internal void RaiseOnOnColorKeyChange(object sender, IVideoGrabberNETEvents_OnColorKeyChangeEvent e)
         {
-            if ((this.OnOnColorKeyChange != null))
+            if ((this.OnColorKeyChange != null))
             {
-                this.OnOnColorKeyChange(sender, e);
+                this.OnColorKeyChange(sender, e);
             }
         }
         
         internal void RaiseOnOnCopyPreallocDataCompleted(object sender, IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEvent e)
         {
-            if ((this.OnOnCopyPreallocDataCompleted != null))
+            if ((this.OnCopyPreallocDataCompleted != null))
             {
-                this.OnOnCopyPreallocDataCompleted(sender, e);
+                this.OnCopyPreallocDataCompleted(sender, e);
             }
         }
         
         internal void RaiseOnOnCopyPreallocDataProgress(object sender, IVideoGrabberNETEvents_OnCopyPreallocDataProgressEvent e)
         {
-            if ((this.OnOnCopyPreallocDataProgress != null))
+            if ((this.OnCopyPreallocDataProgress != null))
             {
-                this.OnOnCopyPreallocDataProgress(sender, e);
+                this.OnCopyPreallocDataProgress(sender, e);
             }
         }
         
         internal void RaiseOnOnCopyPreallocDataStarted(object sender, IVideoGrabberNETEvents_OnCopyPreallocDataStartedEvent e)
         {
-            if ((this.OnOnCopyPreallocDataStarted != null))
+            if ((this.OnCopyPreallocDataStarted != null))
             {
-                this.OnOnCopyPreallocDataStarted(sender, e);
+                this.OnCopyPreallocDataStarted(sender, e);
             }
         }
         
         internal void RaiseOnOnCreatePreallocFileCompleted(object sender, IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEvent e)
         {
-            if ((this.OnOnCreatePreallocFileCompleted != null))
+            if ((this.OnCreatePreallocFileCompleted != null))
             {
-                this.OnOnCreatePreallocFileCompleted(sender, e);
+                this.OnCreatePreallocFileCompleted(sender, e);
             }
         }
         
         internal void RaiseOnOnCreatePreallocFileProgress(object sender, IVideoGrabberNETEvents_OnCreatePreallocFileProgressEvent e)
         {
-            if ((this.OnOnCreatePreallocFileProgress != null))
+            if ((this.OnCreatePreallocFileProgress != null))
             {
-                this.OnOnCreatePreallocFileProgress(sender, e);
+                this.OnCreatePreallocFileProgress(sender, e);
             }
         }
         
         internal void RaiseOnOnCreatePreallocFileStarted(object sender, IVideoGrabberNETEvents_OnCreatePreallocFileStartedEvent e)
         {
-            if ((this.OnOnCreatePreallocFileStarted != null))
+            if ((this.OnCreatePreallocFileStarted != null))
             {
-                this.OnOnCreatePreallocFileStarted(sender, e);
+                this.OnCreatePreallocFileStarted(sender, e);
             }
         }
         
         internal void RaiseOnOnDeviceArrivalOrRemoval(object sender, IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEvent e)
         {
-            if ((this.OnOnDeviceArrivalOrRemoval != null))
+            if ((this.OnDeviceArrivalOrRemoval != null))
             {
-                this.OnOnDeviceArrivalOrRemoval(sender, e);
+                this.OnDeviceArrivalOrRemoval(sender, e);
             }
         }
         
         internal void RaiseOnOnDeviceLost(object sender, System.EventArgs e)
         {
-            if ((this.OnOnDeviceLost != null))
+            if ((this.OnDeviceLost != null))
             {
-                this.OnOnDeviceLost(sender, e);
+                this.OnDeviceLost(sender, e);
             }
         }
         
         internal void RaiseOnOnDeviceReconnecting(object sender, System.EventArgs e)
         {
-            if ((this.OnOnDeviceReconnecting != null))
+            if ((this.OnDeviceReconnecting != null))
             {
-                this.OnOnDeviceReconnecting(sender, e);
+                this.OnDeviceReconnecting(sender, e);
             }
         }
         
         internal void RaiseOnOnDeviceReconnected(object sender, System.EventArgs e)
         {
-            if ((this.OnOnDeviceReconnected != null))
+            if ((this.OnDeviceReconnected != null))
             {
-                this.OnOnDeviceReconnected(sender, e);
+                this.OnDeviceReconnected(sender, e);
             }
         }
         
         internal void RaiseOnOnDirectNetworkStreamingHostUrl(object sender, IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEvent e)
         {
-            if ((this.OnOnDirectNetworkStreamingHostUrl != null))
+            if ((this.OnDirectNetworkStreamingHostUrl != null))
             {
-                this.OnOnDirectNetworkStreamingHostUrl(sender, e);
+                this.OnDirectNetworkStreamingHostUrl(sender, e);
             }
         }
         
         internal void RaiseOnOnDiskFull(object sender, System.EventArgs e)
         {
-            if ((this.OnOnDiskFull != null))
+            if ((this.OnDiskFull != null))
             {
-                this.OnOnDiskFull(sender, e);
+                this.OnDiskFull(sender, e);
             }
         }
         
         internal void RaiseOnOnDVDiscontinuity(object sender, IVideoGrabberNETEvents_OnDVDiscontinuityEvent e)
         {
-            if ((this.OnOnDVDiscontinuity != null))
+            if ((this.OnDVDiscontinuity != null))
             {
-                this.OnOnDVDiscontinuity(sender, e);
+                this.OnDVDiscontinuity(sender, e);
             }
         }
         
         internal void RaiseOnOnDVCommandCompleted(object sender, IVideoGrabberNETEvents_OnDVCommandCompletedEvent e)
         {
-            if ((this.OnOnDVCommandCompleted != null))
+            if ((this.OnDVCommandCompleted != null))
             {
-                this.OnOnDVCommandCompleted(sender, e);
+                this.OnDVCommandCompleted(sender, e);
             }
         }
         
         internal void RaiseOnOnEnumerateWindows(object sender, IVideoGrabberNETEvents_OnEnumerateWindowsEvent e)
         {
-            if ((this.OnOnEnumerateWindows != null))
+            if ((this.OnEnumerateWindows != null))
             {
-                this.OnOnEnumerateWindows(sender, e);
+                this.OnEnumerateWindows(sender, e);
             }
         }
         
@@ -232,89 +230,89 @@ namespace AxVidgrab_NET
         /// </summary>
         internal void RaiseOnOnFilterSelected(object sender, IVideoGrabberNETEvents_OnFilterSelectedEvent e)
         {
-            if ((this.OnOnFilterSelected != null))
+            if ((this.OnFilterSelected != null))
             {
-                this.OnOnFilterSelected(sender, e);
+                this.OnFilterSelected(sender, e);
             }
         }
         
         internal void RaiseOnOnFirstFrameReceived(object sender, System.EventArgs e)
         {
-            if ((this.OnOnFirstFrameReceived != null))
+            if ((this.OnFirstFrameReceived != null))
             {
-                this.OnOnFirstFrameReceived(sender, e);
+                this.OnFirstFrameReceived(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameBitmap(object sender, IVideoGrabberNETEvents_OnFrameBitmapEvent e)
         {
-            if ((this.OnOnFrameBitmap != null))
+            if ((this.OnFrameBitmap != null))
             {
-                this.OnOnFrameBitmap(sender, e);
+                this.OnFrameBitmap(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameCaptureCompleted(object sender, IVideoGrabberNETEvents_OnFrameCaptureCompletedEvent e)
         {
-            if ((this.OnOnFrameCaptureCompleted != null))
+            if ((this.OnFrameCaptureCompleted != null))
             {
-                this.OnOnFrameCaptureCompleted(sender, e);
+                this.OnFrameCaptureCompleted(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameOverlayUsingDC(object sender, IVideoGrabberNETEvents_OnFrameOverlayUsingDCEvent e)
         {
-            if ((this.OnOnFrameOverlayUsingDC != null))
+            if ((this.OnFrameOverlayUsingDC != null))
             {
-                this.OnOnFrameOverlayUsingDC(sender, e);
+                this.OnFrameOverlayUsingDC(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameOverlayUsingDIB(object sender, IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEvent e)
         {
-            if ((this.OnOnFrameOverlayUsingDIB != null))
+            if ((this.OnFrameOverlayUsingDIB != null))
             {
-                this.OnOnFrameOverlayUsingDIB(sender, e);
+                this.OnFrameOverlayUsingDIB(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameProgress(object sender, IVideoGrabberNETEvents_OnFrameProgressEvent e)
         {
-            if ((this.OnOnFrameProgress != null))
+            if ((this.OnFrameProgress != null))
             {
-                this.OnOnFrameProgress(sender, e);
+                this.OnFrameProgress(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameProgress2(object sender, IVideoGrabberNETEvents_OnFrameProgress2Event e)
         {
-            if ((this.OnOnFrameProgress2 != null))
+            if ((this.OnFrameProgress2 != null))
             {
-                this.OnOnFrameProgress2(sender, e);
+                this.OnFrameProgress2(sender, e);
             }
         }
         
         internal void RaiseOnOnGraphBuilt(object sender, System.EventArgs e)
         {
-            if ((this.OnOnGraphBuilt != null))
+            if ((this.OnGraphBuilt != null))
             {
-                this.OnOnGraphBuilt(sender, e);
+                this.OnGraphBuilt(sender, e);
             }
         }
         
         internal void RaiseOnOnInactive(object sender, System.EventArgs e)
         {
-            if ((this.OnOnInactive != null))
+            if ((this.OnInactive != null))
             {
-                this.OnOnInactive(sender, e);
+                this.OnInactive(sender, e);
             }
         }
         
         internal void RaiseOnOnLastCommandCompleted(object sender, System.EventArgs e)
         {
-            if ((this.OnOnLastCommandCompleted != null))
+            if ((this.OnLastCommandCompleted != null))
             {
-                this.OnOnLastCommandCompleted(sender, e);
+                this.OnLastCommandCompleted(sender, e);
             }
         }
 
@@ -324,9 +322,9 @@ namespace AxVidgrab_NET
         /// </summary>
         internal void RaiseOnOnKeyPress(object sender, IVideoGrabberNETEvents_OnKeyPressEvent e)
         {
-            if ((this.OnOnKeyPress != null))
+            if ((this.OnKeyPress != null))
             {
-                this.OnOnKeyPress(sender, e);
+                this.OnKeyPress(sender, e);
             }
         }
         
@@ -336,193 +334,193 @@ namespace AxVidgrab_NET
         /// </summary>
         internal void RaiseOnOnLog(object sender, IVideoGrabberNETEvents_OnLogEvent e)
         {
-            if ((this.OnOnLog != null))
+            if ((this.OnLog != null))
             {
-                this.OnOnLog(sender, e);
+                this.OnLog(sender, e);
             }
         }
         
         internal void RaiseOnOnMotionDetected(object sender, IVideoGrabberNETEvents_OnMotionDetectedEvent e)
         {
-            if ((this.OnOnMotionDetected != null))
+            if ((this.OnMotionDetected != null))
             {
-                this.OnOnMotionDetected(sender, e);
+                this.OnMotionDetected(sender, e);
             }
         }
         
         internal void RaiseOnOnMotionNotDetected(object sender, IVideoGrabberNETEvents_OnMotionNotDetectedEvent e)
         {
-            if ((this.OnOnMotionNotDetected != null))
+            if ((this.OnMotionNotDetected != null))
             {
-                this.OnOnMotionNotDetected(sender, e);
+                this.OnMotionNotDetected(sender, e);
             }
         }
 
         internal void RaiseOnOnMouseDown(object sender, IVideoGrabberNETEvents_OnMouseDownEvent e)
         {
-            if ((this.OnOnMouseDown != null))
+            if ((this.OnMouseDown != null))
             {
-                this.OnOnMouseDown(sender, e);
+                this.OnMouseDown(sender, e);
             }
         }
 
         internal void RaiseOnOnMouseDown_Video(object sender, IVideoGrabberNETEvents_OnMouseDown_VideoEvent e)
         {
-            if ((this.OnOnMouseDown_Video != null))
+            if ((this.OnMouseDown_Video != null))
             {
-                this.OnOnMouseDown_Video(sender, e);
+                this.OnMouseDown_Video(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseDown_Window(object sender, IVideoGrabberNETEvents_OnMouseDown_WindowEvent e)
         {
-            if ((this.OnOnMouseDown_Window != null))
+            if ((this.OnMouseDown_Window != null))
             {
-                this.OnOnMouseDown_Window(sender, e);
+                this.OnMouseDown_Window(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseMove(object sender, IVideoGrabberNETEvents_OnMouseMoveEvent e)
         {
-            if ((this.OnOnMouseMove != null))
+            if ((this.OnMouseMove != null))
             {
-                this.OnOnMouseMove(sender, e);
+                this.OnMouseMove(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseMove_Video(object sender, IVideoGrabberNETEvents_OnMouseMove_VideoEvent e)
         {
-            if ((this.OnOnMouseMove_Video != null))
+            if ((this.OnMouseMove_Video != null))
             {
-                this.OnOnMouseMove_Video(sender, e);
+                this.OnMouseMove_Video(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseMove_Window(object sender, IVideoGrabberNETEvents_OnMouseMove_WindowEvent e)
         {
-            if ((this.OnOnMouseMove_Window != null))
+            if ((this.OnMouseMove_Window != null))
             {
-                this.OnOnMouseMove_Window(sender, e);
+                this.OnMouseMove_Window(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseUp(object sender, IVideoGrabberNETEvents_OnMouseUpEvent e)
         {
-            if ((this.OnOnMouseUp != null))
+            if ((this.OnMouseUp != null))
             {
-                this.OnOnMouseUp(sender, e);
+                this.OnMouseUp(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseUp_Video(object sender, IVideoGrabberNETEvents_OnMouseUp_VideoEvent e)
         {
-            if ((this.OnOnMouseUp_Video != null))
+            if ((this.OnMouseUp_Video != null))
             {
-                this.OnOnMouseUp_Video(sender, e);
+                this.OnMouseUp_Video(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseUp_Window(object sender, IVideoGrabberNETEvents_OnMouseUp_WindowEvent e)
         {
-            if ((this.OnOnMouseUp_Window != null))
+            if ((this.OnMouseUp_Window != null))
             {
-                this.OnOnMouseUp_Window(sender, e);
+                this.OnMouseUp_Window(sender, e);
             }
         }
 
         internal void RaiseOnOnMouseWheel(object sender, IVideoGrabberNETEvents_OnMouseWheelEvent e)
         {
-            if ((this.OnOnMouseWheel != null))
+            if ((this.OnMouseWheel != null))
             {
-                this.OnOnMouseWheel(sender, e);
+                this.OnMouseWheel(sender, e);
             }
         }
         
         internal void RaiseOnOnMultipurposeEncoderProgress(object sender, IVideoGrabberNETEvents_OnMultipurposeEncoderProgressEvent e)
         {
-            if ((this.OnOnMultipurposeEncoderProgress != null))
+            if ((this.OnMultipurposeEncoderProgress != null))
             {
-                this.OnOnMultipurposeEncoderProgress(sender, e);
+                this.OnMultipurposeEncoderProgress(sender, e);
             }
         }
         
         internal void RaiseOnOnMultipurposeEncoderError(object sender, IVideoGrabberNETEvents_OnMultipurposeEncoderErrorEvent e)
         {
-            if ((this.OnOnMultipurposeEncoderError != null))
+            if ((this.OnMultipurposeEncoderError != null))
             {
-                this.OnOnMultipurposeEncoderError(sender, e);
+                this.OnMultipurposeEncoderError(sender, e);
             }
         }
         
         internal void RaiseOnOnMultipurposeEncoderCompleted(object sender, IVideoGrabberNETEvents_OnMultipurposeEncoderCompletedEvent e)
         {
-            if ((this.OnOnMultipurposeEncoderCompleted != null))
+            if ((this.OnMultipurposeEncoderCompleted != null))
             {
-                this.OnOnMultipurposeEncoderCompleted(sender, e);
+                this.OnMultipurposeEncoderCompleted(sender, e);
             }
         }
         
         internal void RaiseOnOnNoVideoDevices(object sender, System.EventArgs e)
         {
-            if ((this.OnOnNoVideoDevices != null))
+            if ((this.OnNoVideoDevices != null))
             {
-                this.OnOnNoVideoDevices(sender, e);
+                this.OnNoVideoDevices(sender, e);
             }
         }
 
         internal void RaiseOnOnPlayerBufferingData(object sender, IVideoGrabberNETEvents_OnPlayerBufferingDataEvent e)
         {
-            if ((this.OnOnPlayerBufferingData != null))
+            if ((this.OnPlayerBufferingData != null))
             {
-                this.OnOnPlayerBufferingData(sender, e);
+                this.OnPlayerBufferingData(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerEndOfPlaylist(object sender, System.EventArgs e)
         {
-            if ((this.OnOnPlayerEndOfPlaylist != null))
+            if ((this.OnPlayerEndOfPlaylist != null))
             {
-                this.OnOnPlayerEndOfPlaylist(sender, e);
+                this.OnPlayerEndOfPlaylist(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerEndOfStream(object sender, System.EventArgs e)
         {
-            if ((this.OnOnPlayerEndOfStream != null))
+            if ((this.OnPlayerEndOfStream != null))
             {
-                this.OnOnPlayerEndOfStream(sender, e);
+                this.OnPlayerEndOfStream(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerOpened(object sender, System.EventArgs e)
         {
-            if ((this.OnOnPlayerOpened != null))
+            if ((this.OnPlayerOpened != null))
             {
-                this.OnOnPlayerOpened(sender, e);
+                this.OnPlayerOpened(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerUpdateTrackbarPosition(object sender, IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEvent e)
         {
-            if ((this.OnOnPlayerUpdateTrackbarPosition != null))
+            if ((this.OnPlayerUpdateTrackbarPosition != null))
             {
-                this.OnOnPlayerUpdateTrackbarPosition(sender, e);
+                this.OnPlayerUpdateTrackbarPosition(sender, e);
             }
         }
         
         internal void RaiseOnOnPreviewStarted(object sender, System.EventArgs e)
         {
-            if ((this.OnOnPreviewStarted != null))
+            if ((this.OnPreviewStarted != null))
             {
-                this.OnOnPreviewStarted(sender, e);
+                this.OnPreviewStarted(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerStateChanged(object sender, IVideoGrabberNETEvents_OnPlayerStateChangedEvent e)
         {
-            if ((this.OnOnPlayerStateChanged != null))
+            if ((this.OnPlayerStateChanged != null))
             {
-                this.OnOnPlayerStateChanged(sender, e);
+                this.OnPlayerStateChanged(sender, e);
             }
         }
     }

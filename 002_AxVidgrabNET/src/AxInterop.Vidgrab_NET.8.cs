@@ -633,4 +633,80 @@ namespace AxVidgrab_NET {
     public delegate void IVideoGrabberNETEvents_OnFrameBitmapEventHandler(object sender, IVideoGrabberNETEvents_OnFrameBitmapEvent e);
 
     public delegate void IVideoGrabberNETEvents_OnFrameCaptureCompletedEventHandler(object sender, IVideoGrabberNETEvents_OnFrameCaptureCompletedEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnFrameOverlayUsingDCEventHandler(object sender, IVideoGrabberNETEvents_OnFrameOverlayUsingDCEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEventHandler(object sender, IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnFrameProgress2EventHandler(object sender, IVideoGrabberNETEvents_OnFrameProgress2Event e);
+
+    public delegate void IVideoGrabberNETEvents_OnFrameProgressEventHandler(object sender, IVideoGrabberNETEvents_OnFrameProgressEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnKeyPressEventHandler(object sender, IVideoGrabberNETEvents_OnKeyPressEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnLogEventHandler(object sender, IVideoGrabberNETEvents_OnLogEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnMotionDetectedEventHandler(object sender, IVideoGrabberNETEvents_OnMotionDetectedEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler(object sender, IVideoGrabberNETEvents_OnMotionNotDetectedEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnMouseDownEventHandler(object sender, IVideoGrabberNETEvents_OnMouseDownEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnMouseDown_VideoEventHandler(object sender, IVideoGrabberNETEvents_OnMouseDown_VideoEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnMouseDown_WindowEventHandler(object sender, IVideoGrabberNETEvents_OnMouseDown_WindowEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnMouseMoveEventHandler(object sender, IVideoGrabberNETEvents_OnMouseMoveEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnMouseMove_VideoEventHandler(object sender, IVideoGrabberNETEvents_OnMouseMove_VideoEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnMouseMove_WindowEventHandler(object sender, IVideoGrabberNETEvents_OnMouseMove_WindowEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnMouseUpEventHandler(object sender, IVideoGrabberNETEvents_OnMouseUpEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnMouseUp_VideoEventHandler(object sender, IVideoGrabberNETEvents_OnMouseUp_VideoEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnMouseUp_WindowEventHandler(object sender, IVideoGrabberNETEvents_OnMouseUp_WindowEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnMouseWheelEventHandler(object sender, IVideoGrabberNETEvents_OnMouseWheelEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnMultipurposeEncoderCompletedEventHandler(object sender, IVideoGrabberNETEvents_OnMultipurposeEncoderCompletedEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnMultipurposeEncoderErrorEventHandler(object sender, IVideoGrabberNETEvents_OnMultipurposeEncoderErrorEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnMultipurposeEncoderProgressEventHandler(object sender, IVideoGrabberNETEvents_OnMultipurposeEncoderProgressEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler(object sender, IVideoGrabberNETEvents_OnPlayerBufferingDataEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler(object sender, IVideoGrabberNETEvents_OnPlayerStateChangedEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler(object sender, IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnRawAudioSampleEventHandler(object sender, IVideoGrabberNETEvents_OnRawAudioSampleEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnRawVideoSampleEventHandler(object sender, IVideoGrabberNETEvents_OnRawVideoSampleEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnRecordingCompletedEventHandler(object sender, IVideoGrabberNETEvents_OnRecordingCompletedEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnRecordingStartedEventHandler(object sender, IVideoGrabberNETEvents_OnRecordingStartedEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnReencodingCompletedEventHandler(object sender, IVideoGrabberNETEvents_OnReencodingCompletedEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnReencodingProgressEventHandler(object sender, IVideoGrabberNETEvents_OnReencodingProgressEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnReencodingStartedEventHandler(object sender, IVideoGrabberNETEvents_OnReencodingStartedEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnResizeVideoEventHandler(object sender, IVideoGrabberNETEvents_OnResizeVideoEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnTVChannelScanStartedEventHandler(object sender, IVideoGrabberNETEvents_OnTVChannelScanStartedEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnTVChannelSelectedEventHandler(object sender, IVideoGrabberNETEvents_OnTVChannelSelectedEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler(object sender, IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnThreadSyncEventHandler(object sender, IVideoGrabberNETEvents_OnThreadSyncEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler(object sender, IVideoGrabberNETEvents_OnVideoCompressionSettingsEvent e);
+
+    public delegate void IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler(object sender, IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEvent e);
 }

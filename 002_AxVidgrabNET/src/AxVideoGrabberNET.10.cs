@@ -6,7 +6,6 @@ using Microsoft.Win32;
 using System.Drawing;
 namespace AxVidgrab_NET
 {
-	[System.ComponentModel.DesignTimeVisible(true), System.Windows.Forms.AxHost.ClsidAttribute("{8d1caef5-c19b-45c5-880c-7df0e50276ab}")]
 	public partial class AxVideoGrabberNET : System.Windows.Forms.AxHost
 	{
 		/// <summary>
@@ -721,8 +720,8 @@ namespace AxVidgrab_NET
 		/// </summary>
 		internal void RaiseOnOnPlayerDurationUpdated(object sender, System.EventArgs e)
 		{                
-			if (OnPlayerDurationUpdated != null) 
-				OnPlayerDurationUpdated(sender, e);
+			if (a != null) 
+				a(sender, e);
 		}
 		/// <summary>
 		/// The event argument object is shared with the multicaster, so values a handler writes
@@ -730,8 +729,8 @@ namespace AxVidgrab_NET
 		/// </summary>
 		internal void RaiseOnOnAuthenticationNeeded(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEvent e)
 		{                
-			if (OnAuthenticationNeeded != null) 
-				OnAuthenticationNeeded(sender, e);
+			if (b != null) 
+				b(sender, e);
 		}
 		/// <summary>
 		/// Raw sample events can fire once per sample, so handlers here run on every sample and
@@ -739,73 +738,73 @@ namespace AxVidgrab_NET
 		/// </summary>
 		internal void RaiseOnOnRawAudioSample(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEvent e)
 		{                
-			if (OnRawAudioSample != null) 
-				OnRawAudioSample(sender, e);
+			if (c != null) 
+				c(sender, e);
 		}
 		internal void RaiseOnOnRawVideoSample(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEvent e)
 		{                
-			if (OnRawVideoSample != null) 
-				OnRawVideoSample(sender, e);
+			if (d != null) 
+				d(sender, e);
 		}
 		internal void RaiseOnOnRecordingCompleted(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEvent e)
 		{                
-			if (OnRecordingCompleted != null) 
-				OnRecordingCompleted(sender, e);
+			if (f != null) 
+				f(sender, e);
 		}
 		internal void RaiseOnOnRecordingPaused(object sender, System.EventArgs e)
 		{                
-			if (OnRecordingPaused != null) 
-				OnRecordingPaused(sender, e);
+			if (g != null) 
+				g(sender, e);
 		}
 		internal void RaiseOnOnRecordingReadyToStart(object sender, System.EventArgs e)
 		{                
-			if (OnRecordingReadyToStart != null) 
-				OnRecordingReadyToStart(sender, e);
+			if (h != null) 
+				h(sender, e);
 		}
 		internal void RaiseOnOnRecordingStarted(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEvent e)
 		{                
-			if (OnRecordingStarted != null) 
-				OnRecordingStarted(sender, e);
+			if (i != null) 
+				i(sender, e);
 		}
 		internal void RaiseOnOnReencodingCompleted(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEvent e)
 		{                
-			if (OnReencodingCompleted != null) 
-				OnReencodingCompleted(sender, e);
+			if (j != null) 
+				j(sender, e);
 		}
 		internal void RaiseOnOnReencodingProgress(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEvent e)
 		{                
-			if (OnReencodingProgress != null) 
-				OnReencodingProgress(sender, e);
+			if (k != null) 
+				k(sender, e);
 		}
 		internal void RaiseOnOnReencodingStarted(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEvent e)
 		{                
-			if (OnReencodingStarted != null) 
-				OnReencodingStarted(sender, e);
+			if (l != null) 
+				l(sender, e);
 		}
 		internal void RaiseOnOnReinitializing(object sender, System.EventArgs e)
 		{                
-			if (OnReinitializing != null) 
-				OnReinitializing(sender, e);
+			if (m != null) 
+				m(sender, e);
 		}
 		internal void RaiseOnOnResizeVideo(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEvent e)
 		{                
-			if (OnResizeVideo != null) 
-				OnResizeVideo(sender, e);
+			if (n != null) 
+				n(sender, e);
 		}
 		internal void RaiseOnOnStoppingGraph(object sender, System.EventArgs e)
 		{                
-			if (OnStoppingGraph != null) 
-				OnStoppingGraph(sender, e);
+			if (o != null) 
+				o(sender, e);
 		}
 		internal void RaiseOnOnStoppingGraphCompleted(object sender, System.EventArgs e)
 		{                
-			if (OnStoppingGraphCompleted != null) 
-				OnStoppingGraphCompleted(sender, e);
+			if (p != null) 
+				p(sender, e);
 		}
 		internal void RaiseOnOnTextOverlayScrollingCompleted(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEvent e)
 		{                
-			if (OnTextOverlayScrollingCompleted != null) 
-				OnTextOverlayScrollingCompleted(sender, e);
+			if (q != null) 
+				q(sender, e);
 		}
 		/// <summary>
 		/// The event argument is handed to the handlers as the same object, so any field a handler
@@ -813,13 +812,13 @@ namespace AxVidgrab_NET
 		/// </summary>
 		internal void RaiseOnOnThreadSync(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEvent e)
 		{                
-			if (OnThreadSync != null) 
-				OnThreadSync(sender, e);
+			if (r != null) 
+				r(sender, e);
 		}
 		internal void RaiseOnOnTVChannelScanCompleted(object sender, System.EventArgs e)
 		{                
-			if (OnTVChannelScanCompleted != null) 
-				OnTVChannelScanCompleted(sender, e);
+			if (s != null) 
+				s(sender, e);
 		}
 		internal void RaiseOnOnTVChannelScanStarted(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnTVChannelScanStartedEvent e)
 		{                

@@ -5,43 +5,54 @@ namespace AxVidgrab_NET {
     [System.Windows.Forms.AxHost.ClsidAttribute("{8d1caef5-c19b-45c5-880c-7df0e50276ab}")]
     public partial class AxVideoGrabberNET : System.Windows.Forms.AxHost {
         
+        private Vidgrab_NET.IVideoGrabberNET ocx;
+        
+        private AxVideoGrabberNETEventMulticaster eventMulticaster;
+        
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        
+        public AxVideoGrabberNET() : 
+                base("8d1caef5-c19b-45c5-880c-7df0e50276ab") {
+        }
+        
         /// <summary>
         /// Events are declared here but raised only when the control sends its notifications, so a
         /// handler never runs while the control is not created.
         /// </summary>
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnTVChannelScanStartedEventHandler OnTVChannelScanStarted;
+        public event IVideoGrabberNETEvents_OnTVChannelScanStartedEventHandler OnTVChannelScanStarted;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnTVChannelSelectedEventHandler OnTVChannelSelected;
+        public event IVideoGrabberNETEvents_OnTVChannelSelectedEventHandler OnTVChannelSelected;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler OnVideoCompressionSettings;
+        public event IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler OnVideoCompressionSettings;
         
         /// <summary>
         /// Notifications that carry no data use the plain EventHandler; those that carry arguments
-        /// use the control's own handler types.
+        /// use this wrapper's handler types, which take the sender and the callback's event object.
         /// </summary>
         public event System.EventHandler OnVideoDeviceSelected;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler OnVideoFromBitmapsNextFrameNeeded;
+        public event IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler OnVideoFromBitmapsNextFrameNeeded;
         
         /// <summary>
-        /// OnResize, OnCanResize and OnConstrainedResize come from the hosted control and are
-        /// separate from the Resize event of Control.
+        /// OnResizeEvent (the control's OnResize, renamed as Control has an OnResize method),
+        /// OnCanResize and OnConstrainedResize come from the hosted control and are separate from
+        /// the Resize event of Control.
         /// </summary>
-        public event System.EventHandler OnResize;
+        public event System.EventHandler OnResizeEvent;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnCanResizeEventHandler OnCanResize;
+        public event IVideoGrabberNETEvents_OnCanResizeEventHandler OnCanResize;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnConstrainedResizeEventHandler OnConstrainedResize;
+        public event IVideoGrabberNETEvents_OnConstrainedResizeEventHandler OnConstrainedResize;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler OnAVIDurationUpdated;
+        public event IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler OnAVIDurationUpdated;
         
         public event System.EventHandler OnAudioDeviceSelected;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnAudioPeakEventHandler OnAudioPeak;
+        public event IVideoGrabberNETEvents_OnAudioPeakEventHandler OnAudioPeak;
         
         public event System.EventHandler OnBacktimedFramesCountReached;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler OnBitmapsLoadingProgress;
+        public event IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler OnBitmapsLoadingProgress;
         
         /// <summary>
         /// OnClick and OnDblClick are the control's own notifications and are separate from Click
@@ -51,23 +62,23 @@ namespace AxVidgrab_NET {
         
         public event System.EventHandler OnDblClick;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnClientConnectionEventHandler OnClientConnection;
+        public event IVideoGrabberNETEvents_OnClientConnectionEventHandler OnClientConnection;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnColorKeyChangeEventHandler OnColorKeyChange;
+        public event IVideoGrabberNETEvents_OnColorKeyChangeEventHandler OnColorKeyChange;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler OnCopyPreallocDataCompleted;
+        public event IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler OnCopyPreallocDataCompleted;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler OnCopyPreallocDataProgress;
+        public event IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler OnCopyPreallocDataProgress;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler OnCopyPreallocDataStarted;
+        public event IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler OnCopyPreallocDataStarted;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler OnCreatePreallocFileCompleted;
+        public event IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler OnCreatePreallocFileCompleted;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler OnCreatePreallocFileProgress;
+        public event IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler OnCreatePreallocFileProgress;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnCreatePreallocFileStartedEventHandler OnCreatePreallocFileStarted;
+        public event IVideoGrabberNETEvents_OnCreatePreallocFileStartedEventHandler OnCreatePreallocFileStarted;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEventHandler OnDeviceArrivalOrRemoval;
+        public event IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEventHandler OnDeviceArrivalOrRemoval;
         
         public event System.EventHandler OnDeviceLost;
         
@@ -75,31 +86,31 @@ namespace AxVidgrab_NET {
         
         public event System.EventHandler OnDeviceReconnected;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEventHandler OnDirectNetworkStreamingHostUrl;
+        public event IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEventHandler OnDirectNetworkStreamingHostUrl;
         
         public event System.EventHandler OnDiskFull;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler OnDVDiscontinuity;
+        public event IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler OnDVDiscontinuity;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnDVCommandCompletedEventHandler OnDVCommandCompleted;
+        public event IVideoGrabberNETEvents_OnDVCommandCompletedEventHandler OnDVCommandCompleted;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnEnumerateWindowsEventHandler OnEnumerateWindows;
+        public event IVideoGrabberNETEvents_OnEnumerateWindowsEventHandler OnEnumerateWindows;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnFilterSelectedEventHandler OnFilterSelected;
+        public event IVideoGrabberNETEvents_OnFilterSelectedEventHandler OnFilterSelected;
         
         public event System.EventHandler OnFirstFrameReceived;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnFrameBitmapEventHandler OnFrameBitmap;
+        public event IVideoGrabberNETEvents_OnFrameBitmapEventHandler OnFrameBitmap;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnFrameCaptureCompletedEventHandler OnFrameCaptureCompleted;
+        public event IVideoGrabberNETEvents_OnFrameCaptureCompletedEventHandler OnFrameCaptureCompleted;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnFrameOverlayUsingDCEventHandler OnFrameOverlayUsingDC;
+        public event IVideoGrabberNETEvents_OnFrameOverlayUsingDCEventHandler OnFrameOverlayUsingDC;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEventHandler OnFrameOverlayUsingDIB;
+        public event IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEventHandler OnFrameOverlayUsingDIB;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnFrameProgressEventHandler OnFrameProgress;
+        public event IVideoGrabberNETEvents_OnFrameProgressEventHandler OnFrameProgress;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnFrameProgress2EventHandler OnFrameProgress2;
+        public event IVideoGrabberNETEvents_OnFrameProgress2EventHandler OnFrameProgress2;
         
         public event System.EventHandler OnGraphBuilt;
         
@@ -107,47 +118,47 @@ namespace AxVidgrab_NET {
         
         public event System.EventHandler OnLastCommandCompleted;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnKeyPressEventHandler OnKeyPress;
+        public event IVideoGrabberNETEvents_OnKeyPressEventHandler OnKeyPress;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnLogEventHandler OnLog;
+        public event IVideoGrabberNETEvents_OnLogEventHandler OnLog;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnMotionDetectedEventHandler OnMotionDetected;
+        public event IVideoGrabberNETEvents_OnMotionDetectedEventHandler OnMotionDetected;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler OnMotionNotDetected;
+        public event IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler OnMotionNotDetected;
         
         /// <summary>
         /// The _Video and _Window variants are separate notifications, so a handler on one does not
         /// receive the others.
         /// </summary>
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnMouseDownEventHandler OnMouseDown;
+        public event IVideoGrabberNETEvents_OnMouseDownEventHandler OnMouseDown;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnMouseDown_VideoEventHandler OnMouseDown_Video;
+        public event IVideoGrabberNETEvents_OnMouseDown_VideoEventHandler OnMouseDown_Video;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnMouseDown_WindowEventHandler OnMouseDown_Window;
+        public event IVideoGrabberNETEvents_OnMouseDown_WindowEventHandler OnMouseDown_Window;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnMouseMoveEventHandler OnMouseMove;
+        public event IVideoGrabberNETEvents_OnMouseMoveEventHandler OnMouseMove;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnMouseMove_VideoEventHandler OnMouseMove_Video;
+        public event IVideoGrabberNETEvents_OnMouseMove_VideoEventHandler OnMouseMove_Video;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnMouseMove_WindowEventHandler OnMouseMove_Window;
+        public event IVideoGrabberNETEvents_OnMouseMove_WindowEventHandler OnMouseMove_Window;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnMouseUpEventHandler OnMouseUp;
+        public event IVideoGrabberNETEvents_OnMouseUpEventHandler OnMouseUp;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnMouseUp_VideoEventHandler OnMouseUp_Video;
+        public event IVideoGrabberNETEvents_OnMouseUp_VideoEventHandler OnMouseUp_Video;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnMouseUp_WindowEventHandler OnMouseUp_Window;
+        public event IVideoGrabberNETEvents_OnMouseUp_WindowEventHandler OnMouseUp_Window;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnMouseWheelEventHandler OnMouseWheel;
+        public event IVideoGrabberNETEvents_OnMouseWheelEventHandler OnMouseWheel;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnMultipurposeEncoderProgressEventHandler OnMultipurposeEncoderProgress;
+        public event IVideoGrabberNETEvents_OnMultipurposeEncoderProgressEventHandler OnMultipurposeEncoderProgress;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnMultipurposeEncoderErrorEventHandler OnMultipurposeEncoderError;
+        public event IVideoGrabberNETEvents_OnMultipurposeEncoderErrorEventHandler OnMultipurposeEncoderError;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnMultipurposeEncoderCompletedEventHandler OnMultipurposeEncoderCompleted;
+        public event IVideoGrabberNETEvents_OnMultipurposeEncoderCompletedEventHandler OnMultipurposeEncoderCompleted;
         
         public event System.EventHandler OnNoVideoDevices;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler OnPlayerBufferingData;
+        public event IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler OnPlayerBufferingData;
         
         public event System.EventHandler OnPlayerEndOfPlaylist;
         
@@ -155,7 +166,7 @@ namespace AxVidgrab_NET {
         
         public event System.EventHandler OnPlayerOpened;
         
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler OnPlayerUpdateTrackbarPosition;
+        public event IVideoGrabberNETEvents_OnPlayerUpdateTrackbarPositionEventHandler OnPlayerUpdateTrackbarPosition;
         
         public event System.EventHandler OnPreviewStarted;
         
@@ -163,7 +174,7 @@ namespace AxVidgrab_NET {
         /// Handlers run on whatever thread the control uses to notify, so code that touches other
         /// controls may need Invoke.
         /// </summary>
-        public event Vidgrab_NET.IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler OnPlayerStateChanged;
+        public event IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler OnPlayerStateChanged;
         
         /// <summary>
         /// Passes the text-drawing reading-direction flags through from the hosted control, so

@@ -977,5 +977,802 @@ namespace Vidgrab_NET
         /// </summary>
         [DispId(-552)]
         void AboutBox();
+        [DispId(-518)]
+        string Caption { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(-514)]
+        bool Enabled { get; set; }
+        [DispId(-501)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint Color { get; set; }
+        [DispId(778)]
+        bool HoldRecording { get; set; }
+        [DispId(779)]
+        int ImageOverlaySelector { get; set; }
+        [DispId(780)]
+        double ImageRatio { get; }
+        [DispId(781)]
+        bool InFrameProgressEvent { get; }
+        [DispId(782)]
+        bool IsAnalogVideoDecoderAvailable { get; }
+        [DispId(783)]
+        bool IsAudioCrossbarAvailable { get; }
+        [DispId(784)]
+        TxTriState IsAudioInputBalanceAvailable { get; }
+        [DispId(785)]
+        bool IsCameraControlAvailable { get; }
+        [DispId(786)]
+        bool IsDigitalVideoIn { get; }
+        [DispId(787)]
+        bool IsDVCommandAvailable { get; }
+        [DispId(788)]
+        bool IsHorizontalSyncLocked { get; }
+        [DispId(789)]
+        bool IsMpegStream { get; }
+        [DispId(790)]
+        TxTriState IsPlayerAudioStreamAvailable { get; }
+        [DispId(791)]
+        TxTriState IsPlayerVideoStreamAvailable { get; }
+        [DispId(792)]
+        bool IsRecordingPaused { get; }
+        [DispId(793)]
+        bool IsTimeCodeReaderAvailable { get; }
+        [DispId(794)]
+        bool IsTVTunerAvailable { get; }
+        [DispId(795)]
+        bool IsTVAutoTuneRunning { get; }
+        [DispId(796)]
+        bool IsTVAudioAvailable { get; }
+        [DispId(797)]
+        bool IsVideoControlAvailable { get; }
+        [DispId(798)]
+        bool IsVideoCrossbarAvailable { get; }
+        [DispId(799)]
+        bool IsVideoInterlaced { get; }
+        [DispId(800)]
+        bool IsVideoQualityAvailable { get; }
+        [DispId(801)]
+        bool IsVideoPortAvailable { get; }
+        [DispId(802)]
+        bool IsWDMVideoDriver { get; }
+        [DispId(803)]
+        string Last_BurstFrameCapture_FileName { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(804)]
+        string Last_CaptureFrameTo_FileName { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(805)]
+        string Last_Recording_FileName { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(806)]
+        string Last_Clip_Played { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(807)]
+        double MotionDetector_GlobalMotionRatio { get; }
+        [DispId(808)]
+        int MotionDetector_GridXCount { get; }
+        [DispId(809)]
+        int MotionDetector_GridYCount { get; }
+        [DispId(810)]
+        bool MotionDetector_IsGridValid { get; }
+        [DispId(811)]
+        TxMpegStreamType MpegStreamType { get; set; }
+        [DispId(812)]
+        string MultiplexerName { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(813)]
+        string Multiplexers { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(814)]
+        int MultiplexersCount { get; }
+        [DispId(815)]
+        int PlaylistIndex { get; set; }
+        [DispId(816)]
+        string PlayerAudioCodec { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(817)]
+        double PlayerDuration { get; set; }
+        [DispId(818)]
+        double PlayerFrameCount { get; }
+        [DispId(819)]
+        double PlayerFramePosition { get; set; }
+        [DispId(820)]
+        int PlayerOpenProgressPercent { get; }
+        [DispId(821)]
+        TxPlayerState PlayerState { get; }
+        [DispId(822)]
+        double PlayerTimePosition { get; set; }
+        [DispId(823)]
+        double PlayerFrameRate { get; }
+        [DispId(824)]
+        string PlayerVideoCodec { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(825)]
+        int RecordingBacktimedFramesCount { get; set; }
+        [DispId(826)]
+        bool RecordingCanPause { get; set; }
+        [DispId(827)]
+        int RecordingHeight { get; }
+        [DispId(828)]
+        int RecordingWidth { get; }
+        [DispId(829)]
+        int SendToDV_DeviceIndex { get; set; }
+        [DispId(830)]
+        int SpeakerBalance { get; set; }
+        [DispId(831)]
+        int SpeakerVolume { get; set; }
+        [DispId(832)]
+        string StreamingURL { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(833)]
+        string SystemTempPath { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(834)]
+        int TextOverlay_Selector { get; set; }
+        [DispId(835)]
+        int TVChannel { get; set; }
+        [DispId(836)]
+        int TVCountryCode { get; set; }
+        [DispId(837)]
+        TxTunerInputType TVTunerInputType { get; set; }
+        [DispId(838)]
+        TxTunerMode TunerMode { get; set; }
+        [DispId(839)]
+        int UniqueID { get; }
+        [DispId(840)]
+        bool VCRHorizontalLocking { get; set; }
+        [DispId(841)]
+        string VideoCompressorName { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(842)]
+        string VideoCompressors { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(843)]
+        int VideoCompressorsCount { get; }
+        [DispId(844)]
+        string VideoFormats { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(845)]
+        int VideoFormatsCount { get; }
+        [DispId(846)]
+        string VideoInputs { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(847)]
+        int VideoInputsCount { get; }
+        [DispId(848)]
+        string VideoDeviceName { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(849)]
+        string VideoDevices { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(850)]
+        string VideoDevicesId { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(851)]
+        int VideoDevicesCount { get; }
+        [DispId(852)]
+        int VideoHeight { get; }
+        [DispId(853)]
+        int VideoHeight_PreferredAspectRatio { get; }
+        [DispId(854)]
+        int VideoWidth { get; }
+        [DispId(855)]
+        int VideoWidth_PreferredAspectRatio { get; }
+        [DispId(856)]
+        string VideoSizes { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(857)]
+        int VideoSizesCount { get; }
+        [DispId(858)]
+        string VideoSources { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(859)]
+        int VideoSourcesCount { get; }
+        [DispId(860)]
+        string VideoSubtypes { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(861)]
+        int VideoSubtypesCount { get; }
+        [DispId(862)]
+        TxAlignment Alignment { get; set; }
+        [DispId(863)]
+        bool FullRepaint { get; set; }
+        [DispId(864)]
+        bool ParentColor { get; set; }
+        [DispId(865)]
+        bool Visible { get; set; }
+        [DispId(866)]
+        bool AdjustOverlayAspectRatio { get; set; }
+        [DispId(867)]
+        bool AdjustPixelAspectRatio { get; set; }
+        [DispId(868)]
+        TxAero Aero { get; set; }
+        [DispId(869)]
+        int AnalogVideoStandard { get; set; }
+        [DispId(870)]
+        TxApplicationPriority ApplicationPriority { get; set; }
+        [DispId(871)]
+        int ASFAudioBitRate { get; set; }
+        [DispId(872)]
+        int ASFAudioChannels { get; set; }
+        [DispId(873)]
+        int ASFBufferWindow { get; set; }
+        [DispId(874)]
+        TxASFDeinterlaceMode ASFDeinterlaceMode { get; set; }
+        [DispId(875)]
+        bool ASFDirectStreamingKeepClientsConnected { get; set; }
+        [DispId(876)]
+        bool ASFFixedFrameRate { get; set; }
+        [DispId(877)]
+        string ASFMediaServerPublishingPoint { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(878)]
+        string ASFMediaServerTemplatePublishingPoint { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(879)]
+        bool ASFMediaServerRemovePublishingPointAfterDisconnect { get; set; }
+        [DispId(880)]
+        int ASFNetworkPort { get; set; }
+        [DispId(881)]
+        int ASFNetworkMaxUsers { get; set; }
+        [DispId(882)]
+        int ASFProfile { get; set; }
+        [DispId(883)]
+        string ASFProfileFromCustomFile { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(884)]
+        TxASFProfileVersion ASFProfileVersion { get; set; }
+        [DispId(885)]
+        int ASFVideoBitRate { get; set; }
+        [DispId(886)]
+        double ASFVideoFrameRate { get; set; }
+        [DispId(887)]
+        int ASFVideoHeight { get; set; }
+        [DispId(888)]
+        int ASFVideoMaxKeyFrameSpacing { get; set; }
+        [DispId(889)]
+        int ASFVideoQuality { get; set; }
+        [DispId(890)]
+        int ASFVideoWidth { get; set; }
+        [DispId(891)]
+        double AspectRatioToUse { get; set; }
+        [DispId(892)]
+        bool AssociateAudioAndVideoDevices { get; set; }
+        [DispId(893)]
+        bool AVIDurationUpdated { get; set; }
+        [DispId(894)]
+        TxAudioChannelRenderMode AudioChannelRenderMode { get; set; }
+        [DispId(895)]
+        int AudioCompressor { get; set; }
+        [DispId(896)]
+        int AudioDevice { get; set; }
+        [DispId(897)]
+        bool AudioDeviceRendering { get; set; }
+        [DispId(898)]
+        TxAudioFormat AudioFormat { get; set; }
+        [DispId(899)]
+        int AudioInput { get; set; }
+        [DispId(900)]
+        bool AudioPeakEvent { get; set; }
+        [DispId(901)]
+        bool AudioRecording { get; set; }
+        [DispId(902)]
+        int AudioRenderer { get; set; }
+        [DispId(903)]
+        int AudioStreamNumber { get; set; }
+        [DispId(904)]
+        bool AudioSyncAdjustmentEnabled { get; set; }
+        [DispId(905)]
+        int AudioSyncAdjustment { get; set; }
+        [DispId(906)]
+        TxAudioSource AudioSource { get; set; }
+        [DispId(945)]
+        int Display_TransparentColorValue { get; set; }
+        [DispId(946)]
+        bool Display_VideoPortEnabled { get; set; }
+        [DispId(947)]
+        bool Display_Visible { get; set; }
+        [DispId(948)]
+        int Display_Width { get; set; }
+        [DispId(949)]
+        bool DoubleBuffered { get; set; }
+        [DispId(950)]
+        int DroppedFramesPollingInterval { get; set; }
+        [DispId(951)]
+        bool DualDisplay_Active { get; set; }
+        [DispId(952)]
+        bool DualDisplay_AlphaBlendEnabled { get; set; }
+        [DispId(953)]
+        int DualDisplay_AlphaBlendValue { get; set; }
+        [DispId(954)]
+        bool DualDisplay_AutoSize { get; set; }
+        [DispId(955)]
+        TxAspectRatio DualDisplay_AspectRatio { get; set; }
+        [DispId(956)]
+        bool DualDisplay_Embedded { get; set; }
+        [DispId(957)]
+        bool DualDisplay_Embedded_FitParent { get; set; }
+        [DispId(958)]
+        bool DualDisplay_FullScreen { get; set; }
+        [DispId(959)]
+        int DualDisplay_Height { get; set; }
+        [DispId(960)]
+        int DualDisplay_Left { get; set; }
+        [DispId(961)]
+        int DualDisplay_Monitor { get; set; }
+        [DispId(962)]
+        bool DualDisplay_MouseMovesWindow { get; set; }
+        [DispId(963)]
+        int DualDisplay_PanScanRatio { get; set; }
+        [DispId(964)]
+        bool DualDisplay_StayOnTop { get; set; }
+        [DispId(965)]
+        int DualDisplay_Top { get; set; }
+        [DispId(966)]
+        bool DualDisplay_TransparentColorEnabled { get; set; }
+        [DispId(967)]
+        int DualDisplay_TransparentColorValue { get; set; }
+        [DispId(968)]
+        bool DualDisplay_VideoPortEnabled { get; set; }
+        [DispId(969)]
+        bool DualDisplay_Visible { get; set; }
+        [DispId(970)]
+        int DualDisplay_Width { get; set; }
+        [DispId(971)]
+        bool DVDateTimeEnabled { get; set; }
+        [DispId(972)]
+        int DVDTitle { get; set; }
+        [DispId(973)]
+        int DVDiscontinuityMinimumInterval { get; set; }
+        [DispId(974)]
+        TxDVVideoFormat DVEncoder_VideoFormat { get; set; }
+        [DispId(975)]
+        TxDVSize DVEncoder_VideoResolution { get; set; }
+        [DispId(976)]
+        TxDVVideoStandard DVEncoder_VideoStandard { get; set; }
+        [DispId(977)]
+        bool DVRgb219 { get; set; }
+        [DispId(978)]
+        bool DVReduceFrameRate { get; set; }
+        [DispId(979)]
+        bool DVRecordingInNativeFormatSeparatesStreams { get; set; }
+        [DispId(980)]
+        bool DVTimeCodeEnabled { get; set; }
+        [DispId(981)]
+        string ExtraDLLPath { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(982)]
+        bool EventNotificationSynchrone { get; set; }
+        [DispId(983)]
+        bool Cropping_Enabled { get; set; }
+        [DispId(984)]
+        int Cropping_Height { get; set; }
+        [DispId(985)]
+        bool Cropping_Outbounds { get; set; }
+        [DispId(986)]
+        int Cropping_Width { get; set; }
+        [DispId(987)]
+        int Cropping_X { get; set; }
+        [DispId(988)]
+        int Cropping_Y { get; set; }
+        [DispId(989)]
+        double Cropping_Zoom { get; set; }
+        [DispId(990)]
+        bool FixFlickerOrBlackCapture { get; set; }
+        [DispId(991)]
+        bool FrameCaptureWithoutOverlay { get; set; }
+        [DispId(992)]
+        int FrameCaptureHeight { get; set; }
+        [DispId(993)]
+        int FrameCaptureWidth { get; set; }
+        [DispId(994)]
+        int FrameCaptureZoomSize { get; set; }
+        [DispId(995)]
+        TxFrameGrabber FrameGrabber { get; set; }
+        [DispId(996)]
+        TxFrameGrabberRGBFormat FrameGrabberRGBFormat { get; set; }
+        [DispId(997)]
+        bool FrameNumberStartsFromZero { get; set; }
+        [DispId(998)]
+        double FrameRate { get; set; }
+        [DispId(999)]
+        int FrameRateDivider { get; set; }
+        [DispId(1000)]
+        bool ImageOverlayEnabled { get; set; }
+        [DispId(1001)]
+        bool ImageOverlay_AlphaBlend { get; set; }
+        [DispId(1002)]
+        int ImageOverlay_AlphaBlendValue { get; set; }
+        [DispId(1003)]
+        bool ImageOverlay_ChromaKey { get; set; }
+        [DispId(1004)]
+        int ImageOverlay_ChromaKeyLeewayPercent { get; set; }
+        [DispId(1005)]
+        int ImageOverlay_ChromaKeyRGBColor { get; set; }
+        [DispId(1006)]
+        int ImageOverlay_Height { get; set; }
+        [DispId(1007)]
+        int ImageOverlay_LeftLocation { get; set; }
+        [DispId(1008)]
+        TxVideoAlignment ImageOverlay_VideoAlignment { get; set; }
+        [DispId(1009)]
+        double ImageOverlay_RotationAngle { get; set; }
+        [DispId(1010)]
+        bool ImageOverlay_StretchToVideoSize { get; set; }
+        [DispId(1011)]
+        int ImageOverlay_TopLocation { get; set; }
+        [DispId(1012)]
+        bool ImageOverlay_Transparent { get; set; }
+        [DispId(1013)]
+        int ImageOverlay_TransparentColorValue { get; set; }
+        [DispId(1014)]
+        bool ImageOverlay_UseTransparentColor { get; set; }
+        [DispId(1015)]
+        int ImageOverlay_Width { get; set; }
+        [DispId(1016)]
+        int ImageOverlay_TargetDisplay { get; set; }
+        [DispId(1017)]
+        string IPCameraURL { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1018)]
+        TxJPEGPerformance JPEGPerformance { get; set; }
+        [DispId(1019)]
+        bool JPEGProgressiveDisplay { get; set; }
+        [DispId(1020)]
+        int JPEGQuality { get; set; }
+        [DispId(1021)]
+        string LicenseString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1022)]
+        bool LogoDisplayed { get; set; }
+        [DispId(1023)]
+        TxLogoLayout LogoLayout { get; set; }
+        [DispId(1024)]
+        int MixAudioSamples_CurrentSourceLevel { get; set; }
+        [DispId(1025)]
+        int MixAudioSamples_ExternalSourceLevel { get; set; }
+        [DispId(1026)]
+        int Mixer_MosaicColumns { get; set; }
+        [DispId(1027)]
+        int Mixer_MosaicLines { get; set; }
+        [DispId(1028)]
+        bool MotionDetector_CompareBlue { get; set; }
+        [DispId(1029)]
+        bool MotionDetector_CompareGreen { get; set; }
+        [DispId(1030)]
+        bool MotionDetector_GreyScale { get; set; }
+        [DispId(1031)]
+        bool MotionDetector_CompareRed { get; set; }
+        [DispId(1032)]
+        bool MotionDetector_Enabled { get; set; }
+        [DispId(1033)]
+        string MotionDetector_Grid { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1034)]
+        double MotionDetector_MaxDetectionsPerSecond { get; set; }
+        [DispId(1035)]
+        int MotionDetector_ReduceCPULoad { get; set; }
+        [DispId(1036)]
+        bool MotionDetector_ReduceVideoNoise { get; set; }
+        [DispId(1037)]
+        bool MotionDetector_Triggered { get; set; }
+        [DispId(1038)]
+        bool MouseWheelEventEnabled { get; set; }
+        [DispId(1039)]
+        bool MultiplexedInputEmulation { get; set; }
+        [DispId(1040)]
+        TxMultiplexedRole MultiplexedRole { get; set; }
+        [DispId(1041)]
+        int MultiplexedSwitchDelay { get; set; }
+        [DispId(1042)]
+        int MultiplexedStabilizationDelay { get; set; }
+        [DispId(1043)]
+        int Multiplexer { get; set; }
+        [DispId(1044)]
+        bool MuteAudioRendering { get; set; }
+        [DispId(1045)]
+        TxNetworkStreaming NetworkStreaming { get; set; }
+        [DispId(1046)]
+        TxNetworkStreamingType NetworkStreamingType { get; set; }
+        [DispId(1047)]
+        TxNotificationMethod NotificationMethod { get; set; }
+        [DispId(1048)]
+        int NotificationSleepTime { get; set; }
+        [DispId(1049)]
+        TxThreadPriority NotificationPriority { get; set; }
+        [DispId(1050)]
+        bool OnFrameBitmapEventSynchrone { get; set; }
+        [DispId(1051)]
+        bool OpenURLAsync { get; set; }
+        [DispId(1052)]
+        bool OverlayAfterTransform { get; set; }
+        [DispId(1053)]
+        bool PlayerAudioRendering { get; set; }
+        [DispId(1054)]
+        TxDVSize PlayerDVSize { get; set; }
+        [DispId(1055)]
+        int PlayerFastSeekSpeedRatio { get; set; }
+        [DispId(1092)]
+        bool Reencoding_UseFrameGrabber { get; set; }
+        [DispId(1093)]
+        bool Reencoding_UseVideoCompressor { get; set; }
+        [DispId(1094)]
+        bool Reencoding_WMVOutput { get; set; }
+        [DispId(1095)]
+        bool QuickDeviceInitialization { get; set; }
+        [DispId(1096)]
+        bool RawAudioSampleCapture { get; set; }
+        [DispId(1097)]
+        bool RawCaptureAsyncEvent { get; set; }
+        [DispId(1098)]
+        TxRawSampleCaptureLocation RawSampleCaptureLocation { get; set; }
+        [DispId(1099)]
+        bool RawVideoSampleCapture { get; set; }
+        [DispId(1100)]
+        TxRecordingSize RecordingSize { get; set; }
+        [DispId(1101)]
+        bool ScreenRecordingLayeredWindows { get; set; }
+        [DispId(1102)]
+        int ScreenRecordingMonitor { get; set; }
+        [DispId(1103)]
+        bool ScreenRecordingNonVisibleWindows { get; set; }
+        [DispId(1104)]
+        bool ScreenRecordingThroughClipboard { get; set; }
+        [DispId(1105)]
+        bool ScreenRecordingWithCursor { get; set; }
+        [DispId(1106)]
+        bool ShapeOverlayEnabled { get; set; }
+        [DispId(1107)]
+        bool SpeakerControl { get; set; }
+        [DispId(1108)]
+        string StoragePath { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1109)]
+        bool StoreDeviceSettingsInRegistry { get; set; }
+        [DispId(1110)]
+        TxSynchronizationRole SynchronizationRole { get; set; }
+        [DispId(1111)]
+        bool Synchronized { get; set; }
+        [DispId(1112)]
+        bool SyncCommands { get; set; }
+        [DispId(1113)]
+        TxSyncPreview SyncPreview { get; set; }
+        [DispId(1114)]
+        bool TextOverlay_Enabled { get; set; }
+        [DispId(1115)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint TextOverlay_FontColor { get; set; }
+        [DispId(1116)]
+        int TextOverlay_FontSize { get; set; }
+        [DispId(1117)]
+        bool TextOverlay_HighResFont { get; set; }
+        [DispId(1118)]
+        int TextOverlay_Left { get; set; }
+        [DispId(1119)]
+        int TextOverlay_Top { get; set; }
+        [DispId(1120)]
+        int TextOverlay_Right { get; set; }
+        [DispId(1121)]
+        TxTextOrientation TextOverlay_Orientation { get; set; }
+        [DispId(1122)]
+        bool TextOverlay_Scrolling { get; set; }
+        [DispId(1123)]
+        int TextOverlay_ScrollingSpeed { get; set; }
+        [DispId(1124)]
+        bool TextOverlay_Shadow { get; set; }
+        [DispId(1125)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint TextOverlay_ShadowColor { get; set; }
+        [DispId(1126)]
+        TxCardinalDirection TextOverlay_ShadowDirection { get; set; }
+        [DispId(1127)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint TextOverlay_BkColor { get; set; }
+        [DispId(1128)]
+        TxTextOverlayAlign TextOverlay_Align { get; set; }
+        [DispId(1129)]
+        bool TextOverlay_AlphaBlend { get; set; }
+        [DispId(1130)]
+        int TextOverlay_AlphaBlendValue { get; set; }
+        [DispId(1131)]
+        TxTextOverlayGradientMode TextOverlay_GradientMode { get; set; }
+        [DispId(1132)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint TextOverlay_GradientColor { get; set; }
+        [DispId(1133)]
+        TxVideoAlignment TextOverlay_VideoAlignment { get; set; }
+        [DispId(1134)]
+        string TextOverlay_String { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1135)]
+        int TextOverlay_TargetDisplay { get; set; }
+        [DispId(1136)]
+        bool TextOverlay_Transparent { get; set; }
+        [DispId(1137)]
+        int TextOverlay_Font { get; set; }
+        [DispId(1138)]
+        string ThirdPartyDeinterlacer { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1139)]
+        bool TranslateMouseCoordinates { get; set; }
+        [DispId(1140)]
+        bool TVUseFrequencyOverrides { get; set; }
+        [DispId(1141)]
+        int TunerFrequency { get; set; }
+        [DispId(1142)]
+        bool UseClock { get; set; }
+        [DispId(1143)]
+        string Version { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1144)]
+        int VideoDevice { get; set; }
+        [DispId(1145)]
+        int VideoCompression_DataRate { get; set; }
+        [DispId(1146)]
+        int VideoCompression_KeyFrameRate { get; set; }
+        [DispId(1147)]
+        int VideoCompression_PFramesPerKeyFrame { get; set; }
+        [DispId(1148)]
+        double VideoCompression_Quality { get; set; }
+        [DispId(1149)]
+        int VideoCompression_WindowSize { get; set; }
+        [DispId(1150)]
+        int VideoCompressor { get; set; }
+        [DispId(1151)]
+        bool VideoControlSettings { get; set; }
+        [DispId(1152)]
+        double VideoDelay { get; set; }
+        [DispId(1153)]
+        int VideoFormat { get; set; }
+        [DispId(1154)]
+        TxFileSort VideoFromImages_BitmapsSortedBy { get; set; }
+        [DispId(1155)]
+        bool VideoFromImages_RepeatIndefinitely { get; set; }
+        [DispId(1156)]
+        string VideoFromImages_SourceDirectory { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1157)]
+        string VideoFromImages_TemporaryFile { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1158)]
+        int VideoInput { get; set; }
+        [DispId(1159)]
+        int VideoProcessing_Brightness { get; set; }
+        [DispId(1160)]
+        int VideoProcessing_Contrast { get; set; }
+        [DispId(1161)]
+        TxVideoDeinterlacing VideoProcessing_Deinterlacing { get; set; }
+        [DispId(1162)]
+        bool VideoProcessing_FlipHorizontal { get; set; }
+        [DispId(1163)]
+        bool VideoProcessing_FlipVertical { get; set; }
+        [DispId(1164)]
+        bool VideoProcessing_GrayScale { get; set; }
+        [DispId(1165)]
+        int VideoProcessing_Hue { get; set; }
+        [DispId(1166)]
+        bool VideoProcessing_InvertColors { get; set; }
+        [DispId(1167)]
+        int VideoProcessing_Pixellization { get; set; }
+        [DispId(1168)]
+        int VideoProcessing_Saturation { get; set; }
+        [DispId(1169)]
+        TxVideoRotation VideoProcessing_Rotation { get; set; }
+        [DispId(1170)]
+        double VideoProcessing_RotationCustomAngle { get; set; }
+        [DispId(1171)]
+        bool VideoQualitySettings { get; set; }
+        [DispId(1172)]
+        TxVideoRenderer VideoRenderer { get; set; }
+        [DispId(1173)]
+        TxVideoRendererExternal VideoRendererExternal { get; set; }
+        [DispId(1174)]
+        int VideoRendererExternalIndex { get; set; }
+        [DispId(1175)]
+        TxVideoRendererPriority VideoRendererPriority { get; set; }
+        [DispId(1176)]
+        int VideoSize { get; set; }
+        [DispId(1177)]
+        TxVideoSource VideoSource { get; set; }
+        [DispId(1178)]
+        string VideoSource_FileOrURL { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1179)]
+        double VideoSource_FileOrURL_StartTime { get; set; }
+        [DispId(1180)]
+        double VideoSource_FileOrURL_StopTime { get; set; }
+        [DispId(1181)]
+        int VideoStreamNumber { get; set; }
+        [DispId(1182)]
+        int VideoSubtype { get; set; }
+        [DispId(1183)]
+        bool VideoVisibleWhenStopped { get; set; }
+        [DispId(1184)]
+        int VirtualVideoStreamControl { get; set; }
+        [DispId(1185)]
+        int VirtualAudioStreamControl { get; set; }
+        [DispId(1186)]
+        TxVuMeter VuMeter { get; set; }
+        [DispId(1187)]
+        TxWebcamStillCaptureButton WebcamStillCaptureButton { get; set; }
+        [DispId(1188)]
+        int ZoomCoeff { get; set; }
+        [DispId(1189)]
+        int ZoomXCenter { get; set; }
+        [DispId(1190)]
+        int ZoomYCenter { get; set; }
+        [DispId(1191)]
+        bool ParentBackground { get; set; }
+        [DispId(1192)]
+        bool AlignDisabled { get; }
+        [DispId(1193)]
+        int VisibleDockClientCount { get; }
+        void SetAuthentication(TxAuthenticationType AuthenticationType, [MarshalAs(UnmanagedType.BStr)] string UserName, [MarshalAs(UnmanagedType.BStr)] string Password);
+        int MPEGProgramSetting(TxMPEGProgramSetting MPEGProgramSettingValue, int Param2);
+        void SetAVIMuxConfig(TxAVIMuxConfig AVIMuxSetting, int Value);
+        bool SetCameraControl(TxCameraControl Setting, bool SetAuto, bool SetDefault, int SetValue);
+        bool SetVideoControlMode2(TxVideoControl Mode, bool Param2);
+        bool SetVideoQuality(TxVideoQuality Setting, bool SetAuto, bool SetDefault, int SetValue);
+        bool SetVMR9ImageAdjustmentValue(bool MainDisplay, TxVMR9ImageAdjustment VMR9ControlSetting, int Param3, bool FixRange);
+        bool ShowDialog(TxDialog Dialog);
+        int PointGreyConfig(TxPointGreyConfig ConfigType, ref uint pGRActionValue, uint ulRegister, uint ulMode, uint ulLeft, uint ulTop, uint ulWidth, uint ulHeight, uint ulPercentage, uint ulFormat);
+        void SetHeaderAttribute(TxHeaderAttribute HeaderAttribute, [MarshalAs(UnmanagedType.BStr)] string Value);
+        bool ThirdPartyFilter_AddToList(TxThirdPartyFilterList Location, [MarshalAs(UnmanagedType.BStr)] string GUIDString, [MarshalAs(UnmanagedType.BStr)] string OptionalDLLFilePath, [MarshalAs(UnmanagedType.BStr)] string FilterName, bool Enable, bool CanSaveFilterState);
+        bool ThirdPartyFilter_Enable(TxThirdPartyFilterList Location, [MarshalAs(UnmanagedType.BStr)] string GUIDString, bool Enable);
+        bool ThirdPartyFilter_RemoveFromList(TxThirdPartyFilterList Location, [MarshalAs(UnmanagedType.BStr)] string GUIDString);
+        bool ThirdPartyFilter_ShowDialog(TxThirdPartyFilterList Location, [MarshalAs(UnmanagedType.BStr)] string GUIDString);
+        int VideoQualityValue(TxVideoQuality Setting);
+        bool VideoQualityAuto(TxVideoQuality Setting);
+        int VideoQualityDefault(TxVideoQuality Setting);
+        int VideoQualityMin(TxVideoQuality Setting);
+        int VideoQualityMax(TxVideoQuality Setting);
+        int VideoQualityStep(TxVideoQuality Setting);
+        bool CaptureFrameTo(TxFrameCaptureDest Dest, [MarshalAs(UnmanagedType.BStr)] string FileName);
+        bool CaptureFrameSyncTo(TxFrameCaptureDest Dest, [MarshalAs(UnmanagedType.BStr)] string FileName);
+        int GetFrameBitmapInfo(TxFrameBitmapInfoType FrameBitmapInfoType);
+        double DVDInfo([MarshalAs(UnmanagedType.BStr)] string DVDRootDirectory, TxDVDInfoType DVDInfoType, int TitleNumber);
+        int GetLastAverageStreamValue(TxStreamType StreamType);
+        TxAspectRatio GetDisplayAspectRatio(int DisplayIndex);
+        int GetFrameInfo(int FrameId, TxFrameInfoId FrameInfoId);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetFrameInfoString(TxFrameInfoStringId FrameInfoStringId);
+        int GetMiscDeviceControl(TxMiscDeviceControl MiscDeviceControl, int Index);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetLogString(TxLogType Param1);
+        int GetTVChannelInfo(TxTVChannelInfo Param1);
+        void SetMpegStreamType(TxMpegStreamType Value);
+        void SetTVTunerInputType(TxTunerInputType Value);
+        void SetTunerMode(TxTunerMode Value);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string AVIInfo2([MarshalAs(UnmanagedType.BStr)] string AVIFile, TxAVIInfoType AVIInfoType);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string AVIHeaderInfo([MarshalAs(UnmanagedType.BStr)] string AVIFile, TxHeaderAttribute HeaderAttribute);
+        int CameraControlValue(TxCameraControl Setting);
+        bool CameraControlAuto(TxCameraControl Setting);
+        int CameraControlDefault(TxCameraControl Setting);
+        int CameraControlMin(TxCameraControl Setting);
+        int CameraControlMax(TxCameraControl Setting);
+        int CameraControlStep(TxCameraControl Setting);
+        TxTriState GetIsAudioInputBalanceAvailable();
+        TxTriState GetIsPlayerAudioStreamAvailable();
+        TxTriState GetIsPlayerVideoStreamAvailable();
+        TxMpegStreamType GetMpegStreamType();
+        TxVideoAlignment GetImageOverlay_VideoAlignment(int Index);
+        TxTextOverlayAlign GetTextOverlay_Align(int Index);
+        TxTextOverlayGradientMode GetTextOverlay_GradientMode(int Index);
+        TxTextOrientation GetTextOverlay_Orientation(int Index);
+        TxCardinalDirection GetTextOverlay_ShadowDirection(int Index);
+        TxVideoAlignment GetTextOverlay_VideoAlignment(int Index);
+        void SetImageOverlay_VideoAlignment(int Index, TxVideoAlignment Value);
+        void SetTextOverlay_Align(int Index, TxTextOverlayAlign Value);
+        bool SetIPCameraSetting(TxIPCameraSetting Setting, int Param2);
+        bool PutMiscDeviceControl(TxMiscDeviceControl MiscDeviceControl, int Index, int Param3);
+        void SetVUMeterSetting(uint ChannelIndex, TxVUMeterSetting VUMeterSetting, uint Value);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ONVIFDeviceInfo(TxONVIFDeviceInfo ONVIFDeviceInfoType);
+        bool Playlist(TxPlaylist PlaylistAction, [MarshalAs(UnmanagedType.BStr)] string VideoClip);
+        void SetDisplayAspectRatio(int DisplayIndex, TxAspectRatio Value);
+        void SetVuMeter_Enabled(int Index, TxVuMeter Value);
+        bool SendDVCommand(TxDVCommand DVCommand);
+        TxVuMeter GetVuMeter_Enabled(int Index);
+        bool GetVMR9ImageAdjustmentBounds(bool MainDisplay, TxVMR9ImageAdjustment VMR9ControlSetting, out int MinValue, out int MaxValue, out int StepSize, out int DefaultValue, out int CurrentValue);
+        bool GetVideoControlMode(TxVideoControl Mode);
+        uint GetVUMeterSetting(uint ChannelIndex, TxVUMeterSetting VUMeterSetting);
+        TxGraphState GraphState();
+        bool IsCameraControlSettingAvailable(TxCameraControl Setting);
+        bool IsDialogAvailable(TxDialog Dialog);
+        bool IsVideoQualitySettingAvailable(TxVideoQuality Setting);
+        bool IsVideoControlModeAvailable(TxVideoControl Mode);
+        bool EnableMultipurposeEncoder(TxMultipurposeEncoderInstance MultipurposeEncoderType, bool Enable);
+        bool SetMultipurposeEncoderSettings(TxMultipurposeEncoderInstance MultipurposeEncoderType, [MarshalAs(UnmanagedType.BStr)] string Settings);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetMultipurposeEncoderSettings(TxMultipurposeEncoderInstance MultipurposeEncoderType);
+        bool MixAudioSamples(int pSampleBuffer, int SampleBufferSize, int SampleDataLength, TxFormatType SampleFormatType, int pFormat, double SampleStartTime, double SampleStopTime);
+        int MotionDetector_CellColorIntensity(TxRGBSelector RGBSelector, int X, int Y);
+        int MotionDetector_GlobalColorIntensity(TxRGBSelector RGBSelector);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string MultipurposeEncoder_GetLastLog(TxMultipurposeEncoderInstance MultipurposeEncoderType);
+        bool MultipurposeEncoder_GetCurrentInfo(TxMultipurposeEncoderInstance MultipurposeEncoderType, out uint InputsTotalDurationMs, out uint FrameCount, out double Fps, out double Quality, out double SizeWrittenKb, out uint TimeMs, out double BitRateKbps, out uint DuplicatedCount, out uint DroppedCount, out int ExitCode);
+        void NotifyPlayerTrackbarAction(TxTrackbarAction TrackbarAction);
+        TxPlayerState GetPlayerState();
+        TxTunerInputType GetTVTunerInputType();
+        TxTunerMode GetTunerMode();
+        void SetTextOverlay_GradientMode(int Index, TxTextOverlayGradientMode Value);
+        void SetTextOverlay_Orientation(int Index, TxTextOrientation Value);
+        void SetTextOverlay_ShadowDirection(int Index, TxCardinalDirection Value);
+        void SetTextOverlay_VideoAlignment(int Index, TxVideoAlignment Value);
+        TxCursors GetBusyCursor();
+        void SetBusyCursor(TxCursors Value);
+        TxCursors GetVideoCursor();
+        void SetVideoCursor(TxCursors Value);
+        TxCursors GetNormalCursor();
+        void SetNormalCursor(TxCursors Value);
+        TxCurrentState GetCurrentState();
+        TxFrameGrabberRGBFormat GetFrameGrabberCurrentRGBFormat();
     }
 }

@@ -5725,7 +5725,7 @@ namespace Vidgrab_NET
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

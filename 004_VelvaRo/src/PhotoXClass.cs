@@ -617,6 +617,805 @@ namespace VelvaRo
         [DispId(173)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void StartAsColorPicker();
+        //
+        // Summary:
+        //     The property AutoResize.
+        [DispId(124)]
+        public virtual extern bool AutoResize
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property BrushGradientStyle.
+        [DispId(83)]
+        public virtual extern int BrushGradientStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property BrushHatchStyle.
+        [DispId(81)]
+        public virtual extern int BrushHatchStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property BrushTransparency.
+        [DispId(54)]
+        public virtual extern byte BrushTransparency
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property BrushStyle.
+        [DispId(80)]
+        public virtual extern int BrushStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property BrushTextureStyle.
+        [DispId(82)]
+        public virtual extern int BrushTextureStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property BackColor1.
+        [DispId(91)]
+        public virtual extern uint BackColor1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+        //
+        // Summary:
+        //     The property BitmapBackColor.
+        [DispId(89)]
+        public virtual extern uint BitmapBackColor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+        //
+        // Summary:
+        //     The property BrushColor1.
+        [DispId(111)]
+        public virtual extern uint BrushColor1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+        //
+        // Summary:
+        //     The property BrushColor2.
+        [DispId(112)]
+        public virtual extern uint BrushColor2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+        //
+        // Summary:
+        //     The property ShowDetails.
+        [DispId(161)]
+        public virtual extern bool ShowDetails
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property ShowBorder.
+        [DispId(125)]
+        public virtual extern bool ShowBorder
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property CopyCutAvailable.
+        [DispId(109)]
+        public virtual extern bool CopyCutAvailable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property ExifAutor.
+        [DispId(131)]
+        public virtual extern string ExifAutor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property ExifDeviceModel.
+        [DispId(128)]
+        public virtual extern string ExifDeviceModel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property ExifDeviceName.
+        [DispId(127)]
+        public virtual extern string ExifDeviceName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property ExifCopyright.
+        [DispId(139)]
+        public virtual extern string ExifCopyright
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property ExifImageDescription.
+        [DispId(132)]
+        public virtual extern string ExifImageDescription
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property ExifImageTitle.
+        [DispId(130)]
+        public virtual extern string ExifImageTitle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property ExifOriginalDT.
+        [DispId(129)]
+        public virtual extern string ExifOriginalDT
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property ExifTypeResolution.
+        [DispId(135)]
+        public virtual extern int ExifTypeResolution
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property ExifXResolution.
+        [DispId(133)]
+        public virtual extern int ExifXResolution
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property ExifYResolution.
+        [DispId(134)]
+        public virtual extern int ExifYResolution
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property EraserSize.
+        [DispId(95)]
+        public virtual extern int EraserSize
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property FrameDelay.
+        [DispId(141)]
+        public virtual extern int FrameDelay
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property FrameColor.
+        [DispId(90)]
+        public virtual extern uint FrameColor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+        //
+        // Summary:
+        //     The property FramesCount.
+        [DispId(140)]
+        public virtual extern int FramesCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property FontStyleItalic.
+        [DispId(113)]
+        public virtual extern bool FontStyleItalic
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property FontStyleBold.
+        [DispId(114)]
+        public virtual extern bool FontStyleBold
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property FontStyleUnderline.
+        [DispId(115)]
+        public virtual extern bool FontStyleUnderline
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property FontStyleStrikeout.
+        [DispId(116)]
+        public virtual extern bool FontStyleStrikeout
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property FontSize.
+        [DispId(117)]
+        public virtual extern byte FontSize
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property FontCount.
+        [DispId(57)]
+        public virtual extern int FontCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property FontIndex.
+        [DispId(58)]
+        public virtual extern int FontIndex
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property FontName.
+        [DispId(59)]
+        public virtual extern string FontName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property JpegQuality.
+        [DispId(28)]
+        public virtual extern int JpegQuality
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property Zoom.
+        [DispId(36)]
+        public virtual extern double Zoom
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property PaintStatus.
+        [DispId(45)]
+        public virtual extern int PaintStatus
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property PenWidth.
+        [DispId(46)]
+        public virtual extern int PenWidth
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property PenStyle.
+        [DispId(47)]
+        public virtual extern int PenStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property PenColor.
+        [DispId(48)]
+        public virtual extern uint PenColor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+        //
+        // Summary:
+        //     The property PenTransparency.
+        [DispId(50)]
+        public virtual extern byte PenTransparency
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property TextureFileName.
+        [DispId(53)]
+        public virtual extern string TextureFileName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property ScrollWindowVisible.
+        [DispId(78)]
+        public virtual extern bool ScrollWindowVisible
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property ScrollWindowColor.
+        [DispId(79)]
+        public virtual extern uint ScrollWindowColor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+        //
+        // Summary:
+        //     The property SprayRadius.
+        [DispId(92)]
+        public virtual extern int SprayRadius
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property ToolBrushSize.
+        [DispId(93)]
+        public virtual extern int ToolBrushSize
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property ToolBrushStyle.
+        [DispId(94)]
+        public virtual extern int ToolBrushStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property ImageStyle.
+        [DispId(96)]
+        public virtual extern int ImageStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property ImageTransparency1.
+        [DispId(97)]
+        public virtual extern byte ImageTransparency1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property ImageTransparency2.
+        [DispId(98)]
+        public virtual extern byte ImageTransparency2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property ImageMaskColor.
+        [DispId(100)]
+        public virtual extern uint ImageMaskColor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+        //
+        // Summary:
+        //     The property UseImageMaskColor.
+        [DispId(101)]
+        public virtual extern bool UseImageMaskColor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property Modified.
+        [DispId(102)]
+        public virtual extern bool Modified
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property IsClipboardAvailable.
+        [DispId(103)]
+        public virtual extern bool IsClipboardAvailable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property IsEmpty.
+        [DispId(104)]
+        public virtual extern bool IsEmpty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property ImageWidth.
+        [DispId(105)]
+        public virtual extern int ImageWidth
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property ImageHeight.
+        [DispId(106)]
+        public virtual extern int ImageHeight
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property UndoEnable.
+        [DispId(107)]
+        public virtual extern bool UndoEnable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property RedoEnable.
+        [DispId(108)]
+        public virtual extern bool RedoEnable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property RotateMode.
+        [DispId(120)]
+        public virtual extern int RotateMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property CurFrame.
+        [DispId(142)]
+        public virtual extern int CurFrame
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property Play.
+        [DispId(143)]
+        public virtual extern bool Play
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property Handle.
+        [DispId(147)]
+        public virtual extern int Handle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property Picture.
+        [DispId(148)]
+        public virtual extern stdole.IPictureDisp Picture
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property videoFramesCount.
+        [DispId(153)]
+        public virtual extern int videoFramesCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property videoFrameRate.
+        [DispId(154)]
+        public virtual extern double videoFrameRate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        //
+        // Summary:
+        //     The property SmoothMode.
+        [DispId(169)]
+        public virtual extern int SmoothMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        //
+        // Summary:
+        //     The property ColorPicker.
+        [DispId(174)]
+        public virtual extern uint ColorPicker
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+        //
+        // Summary:
+        //     The event OnDropFile.
+        public virtual extern event _IPhotoXEvents_OnDropFileEventHandler OnDropFile;
+        //
+        // Summary:
+        //     The event OnTrackPointMouseDown.
+        public virtual extern event _IPhotoXEvents_OnTrackPointMouseDownEventHandler OnTrackPointMouseDown;
+        //
+        // Summary:
+        //     The event OnTrackPointMouseMove.
+        public virtual extern event _IPhotoXEvents_OnTrackPointMouseMoveEventHandler OnTrackPointMouseMove;
+        //
+        // Summary:
+        //     The event OnTrackPointMouseUp.
+        public virtual extern event _IPhotoXEvents_OnTrackPointMouseUpEventHandler OnTrackPointMouseUp;
+        //
+        // Summary:
+        //     The event OnHitApplyRotate.
+        public virtual extern event _IPhotoXEvents_OnHitApplyRotateEventHandler OnHitApplyRotate;
+        //
+        // Summary:
+        //     The event OnHitCancelRotate.
+        public virtual extern event _IPhotoXEvents_OnHitCancelRotateEventHandler OnHitCancelRotate;
+        //
+        // Summary:
+        //     The event OnHitCloseScrollWindow.
+        public virtual extern event _IPhotoXEvents_OnHitCloseScrollWindowEventHandler OnHitCloseScrollWindow;
+        //
+        // Summary:
+        //     The event OnStopPlayback.
+        public virtual extern event _IPhotoXEvents_OnStopPlaybackEventHandler OnStopPlayback;
+        //
+        // Summary:
+        //     The event OnRotateAt.
+        public virtual extern event _IPhotoXEvents_OnRotateAtEventHandler OnRotateAt;
+        //
+        // Summary:
+        //     The event OnMouseDown.
+        public virtual extern event _IPhotoXEvents_OnMouseDownEventHandler OnMouseDown;
+        //
+        // Summary:
+        //     The event OnMouseUp.
+        public virtual extern event _IPhotoXEvents_OnMouseUpEventHandler OnMouseUp;
+        //
+        // Summary:
+        //     The event OnMouseMove.
+        public virtual extern event _IPhotoXEvents_OnMouseMoveEventHandler OnMouseMove;
+        //
+        // Summary:
+        //     The event OnDblClick.
+        public virtual extern event _IPhotoXEvents_OnDblClickEventHandler OnDblClick;
+        //
+        // Summary:
+        //     The event OnChangeFolderIndex.
+        public virtual extern event _IPhotoXEvents_OnChangeFolderIndexEventHandler OnChangeFolderIndex;
+        //
+        // Summary:
+        //     The event OnRedEyeCorrect.
+        public virtual extern event _IPhotoXEvents_OnRedEyeCorrectEventHandler OnRedEyeCorrect;
+        //
+        // Summary:
+        //     The event OnColorChanged.
+        public virtual extern event _IPhotoXEvents_OnColorChangedEventHandler OnColorChanged;
     }
 
     /// <summary>
@@ -733,6 +1532,89 @@ namespace VelvaRo
     }
     //
     // Summary:
+    //     The coclass interface PhotoX. Creating it creates a PhotoXClass.
+    [Guid("D8076EE7-021A-4723-B212-4F2D9A179FCC")]
+    [CoClass(typeof(PhotoXClass))]
+    [ComImport]
+    public interface PhotoX : IPhotoX, _IPhotoXEvents_Event
+    {
+    }
+    //
+    // Summary:
+    //     The event interface _IPhotoXEvents_Event. The runtime connects its events to the
+    //     control's _IPhotoXEvents through _IPhotoXEvents_EventProvider.
+    [ComEventInterface(typeof(_IPhotoXEvents), typeof(_IPhotoXEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IPhotoXEvents_Event
+    {
+        //
+        // Summary:
+        //     The event OnDropFile.
+        event _IPhotoXEvents_OnDropFileEventHandler OnDropFile;
+        //
+        // Summary:
+        //     The event OnTrackPointMouseDown.
+        event _IPhotoXEvents_OnTrackPointMouseDownEventHandler OnTrackPointMouseDown;
+        //
+        // Summary:
+        //     The event OnTrackPointMouseMove.
+        event _IPhotoXEvents_OnTrackPointMouseMoveEventHandler OnTrackPointMouseMove;
+        //
+        // Summary:
+        //     The event OnTrackPointMouseUp.
+        event _IPhotoXEvents_OnTrackPointMouseUpEventHandler OnTrackPointMouseUp;
+        //
+        // Summary:
+        //     The event OnHitApplyRotate.
+        event _IPhotoXEvents_OnHitApplyRotateEventHandler OnHitApplyRotate;
+        //
+        // Summary:
+        //     The event OnHitCancelRotate.
+        event _IPhotoXEvents_OnHitCancelRotateEventHandler OnHitCancelRotate;
+        //
+        // Summary:
+        //     The event OnHitCloseScrollWindow.
+        event _IPhotoXEvents_OnHitCloseScrollWindowEventHandler OnHitCloseScrollWindow;
+        //
+        // Summary:
+        //     The event OnStopPlayback.
+        event _IPhotoXEvents_OnStopPlaybackEventHandler OnStopPlayback;
+        //
+        // Summary:
+        //     The event OnRotateAt.
+        event _IPhotoXEvents_OnRotateAtEventHandler OnRotateAt;
+        //
+        // Summary:
+        //     The event OnMouseDown.
+        event _IPhotoXEvents_OnMouseDownEventHandler OnMouseDown;
+        //
+        // Summary:
+        //     The event OnMouseUp.
+        event _IPhotoXEvents_OnMouseUpEventHandler OnMouseUp;
+        //
+        // Summary:
+        //     The event OnMouseMove.
+        event _IPhotoXEvents_OnMouseMoveEventHandler OnMouseMove;
+        //
+        // Summary:
+        //     The event OnDblClick.
+        event _IPhotoXEvents_OnDblClickEventHandler OnDblClick;
+        //
+        // Summary:
+        //     The event OnChangeFolderIndex.
+        event _IPhotoXEvents_OnChangeFolderIndexEventHandler OnChangeFolderIndex;
+        //
+        // Summary:
+        //     The event OnRedEyeCorrect.
+        event _IPhotoXEvents_OnRedEyeCorrectEventHandler OnRedEyeCorrect;
+        //
+        // Summary:
+        //     The event OnColorChanged.
+        event _IPhotoXEvents_OnColorChangedEventHandler OnColorChanged;
+    }
+    //
+    // Summary:
     //     The delegate _IPhotoXEvents_OnChangeFolderIndexEventHandler.
     //
     // Parameters:
@@ -775,4 +1657,119 @@ namespace VelvaRo
     //     The typelib generated parameter "FileName".
     [ComVisible(false)]
     public delegate void _IPhotoXEvents_OnDropFileEventHandler([MarshalAs(UnmanagedType.BStr)] string FileName);
+    //
+    // Summary:
+    //     The delegate _IPhotoXEvents_OnHitApplyRotateEventHandler.
+    [ComVisible(false)]
+    public delegate void _IPhotoXEvents_OnHitApplyRotateEventHandler();
+    //
+    // Summary:
+    //     The delegate _IPhotoXEvents_OnHitCancelRotateEventHandler.
+    [ComVisible(false)]
+    public delegate void _IPhotoXEvents_OnHitCancelRotateEventHandler();
+    //
+    // Summary:
+    //     The delegate _IPhotoXEvents_OnHitCloseScrollWindowEventHandler.
+    [ComVisible(false)]
+    public delegate void _IPhotoXEvents_OnHitCloseScrollWindowEventHandler();
+    //
+    // Summary:
+    //     The delegate _IPhotoXEvents_OnMouseDownEventHandler.
+    //
+    // Parameters:
+    //   Button:
+    //     The typelib generated parameter "Button".
+    //
+    //   X:
+    //     The typelib generated parameter "X".
+    //
+    //   Y:
+    //     The typelib generated parameter "Y".
+    [ComVisible(false)]
+    public delegate void _IPhotoXEvents_OnMouseDownEventHandler(int Button, int X, int Y);
+    //
+    // Summary:
+    //     The delegate _IPhotoXEvents_OnMouseMoveEventHandler.
+    //
+    // Parameters:
+    //   Button:
+    //     The typelib generated parameter "Button".
+    //
+    //   X:
+    //     The typelib generated parameter "X".
+    //
+    //   Y:
+    //     The typelib generated parameter "Y".
+    [ComVisible(false)]
+    public delegate void _IPhotoXEvents_OnMouseMoveEventHandler(int Button, int X, int Y);
+    //
+    // Summary:
+    //     The delegate _IPhotoXEvents_OnMouseUpEventHandler.
+    //
+    // Parameters:
+    //   Button:
+    //     The typelib generated parameter "Button".
+    //
+    //   X:
+    //     The typelib generated parameter "X".
+    //
+    //   Y:
+    //     The typelib generated parameter "Y".
+    [ComVisible(false)]
+    public delegate void _IPhotoXEvents_OnMouseUpEventHandler(int Button, int X, int Y);
+    //
+    // Summary:
+    //     The delegate _IPhotoXEvents_OnRedEyeCorrectEventHandler.
+    [ComVisible(false)]
+    public delegate void _IPhotoXEvents_OnRedEyeCorrectEventHandler();
+    //
+    // Summary:
+    //     The delegate _IPhotoXEvents_OnRotateAtEventHandler.
+    //
+    // Parameters:
+    //   Angle:
+    //     The typelib generated parameter "Angle".
+    [ComVisible(false)]
+    public delegate void _IPhotoXEvents_OnRotateAtEventHandler(int Angle);
+    //
+    // Summary:
+    //     The delegate _IPhotoXEvents_OnStopPlaybackEventHandler.
+    [ComVisible(false)]
+    public delegate void _IPhotoXEvents_OnStopPlaybackEventHandler();
+    //
+    // Summary:
+    //     The delegate _IPhotoXEvents_OnTrackPointMouseDownEventHandler.
+    //
+    // Parameters:
+    //   X:
+    //     The typelib generated parameter "X".
+    //
+    //   Y:
+    //     The typelib generated parameter "Y".
+    [ComVisible(false)]
+    public delegate void _IPhotoXEvents_OnTrackPointMouseDownEventHandler(int X, int Y);
+    //
+    // Summary:
+    //     The delegate _IPhotoXEvents_OnTrackPointMouseMoveEventHandler.
+    //
+    // Parameters:
+    //   X:
+    //     The typelib generated parameter "X".
+    //
+    //   Y:
+    //     The typelib generated parameter "Y".
+    [ComVisible(false)]
+    public delegate void _IPhotoXEvents_OnTrackPointMouseMoveEventHandler(int X, int Y);
+    //
+    // Summary:
+    //     The delegate _IPhotoXEvents_OnTrackPointMouseUpEventHandler.
+    //
+    // Parameters:
+    //   X:
+    //     The typelib generated parameter "X".
+    //
+    //   Y:
+    //     The typelib generated parameter "Y".
+    [ComVisible(false)]
+    public delegate void _IPhotoXEvents_OnTrackPointMouseUpEventHandler(int X, int Y);
 }
