@@ -1,3 +1,7 @@
+// Windows Forms controls belong to one thread, and Mono's Windows Forms starts up once per
+// process: the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     using System;
