@@ -309,7 +309,7 @@ public interface IVideoGrabberNETEvents_Event
 //   Duration:
 //     The typelib generated parameter "Duration".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string FileName, uint Frames, [In, Out] ref double FrameRate, [In, Out] ref double Duration);
+public delegate void IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler([MarshalAs(UnmanagedType.BStr)] string FileName, uint Frames, ref double FrameRate, ref double Duration);
 
 //
 // Summary:
@@ -356,7 +356,7 @@ public delegate void IVideoGrabberNETEvents_OnAudioPeakEventHandler(double Left_
 //   Password:
 //     The typelib generated parameter "Password".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler(TxAuthenticationType AuthenticationType, [In, MarshalAs(UnmanagedType.BStr)] string Realm, [In, MarshalAs(UnmanagedType.BStr)] string Server, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string UserName, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string Password);
+public delegate void IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler(TxAuthenticationType AuthenticationType, [MarshalAs(UnmanagedType.BStr)] string Realm, [MarshalAs(UnmanagedType.BStr)] string Server, [MarshalAs(UnmanagedType.BStr)] ref string UserName, [MarshalAs(UnmanagedType.BStr)] ref string Password);
 
 //
 // Summary:
@@ -381,7 +381,7 @@ public delegate void IVideoGrabberNETEvents_OnBacktimedFramesCountReachedEventHa
 //   Comment:
 //     The typelib generated parameter "Comment".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler(int Percent, double Position, double Duration, [In, MarshalAs(UnmanagedType.BStr)] string Comment);
+public delegate void IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler(int Percent, double Position, double Duration, [MarshalAs(UnmanagedType.BStr)] string Comment);
 
 //
 // Summary:
@@ -397,7 +397,7 @@ public delegate void IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler
 //   Resize:
 //     The typelib generated parameter "Resize".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnCanResizeEventHandler([In, Out] ref int NewWidth, [In, Out] ref int NewHeight, [In, Out] ref bool Resize);
+public delegate void IVideoGrabberNETEvents_OnCanResizeEventHandler(ref int NewWidth, ref int NewHeight, ref bool Resize);
 
 //
 // Summary:
@@ -416,7 +416,7 @@ public delegate void IVideoGrabberNETEvents_OnClickEventHandler();
 //   ClientInfo:
 //     The typelib generated parameter "ClientInfo".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnClientConnectionEventHandler(bool Connected, [In, MarshalAs(UnmanagedType.BStr)] string ClientInfo);
+public delegate void IVideoGrabberNETEvents_OnClientConnectionEventHandler(bool Connected, [MarshalAs(UnmanagedType.BStr)] string ClientInfo);
 
 //
 // Summary:
@@ -426,7 +426,7 @@ public delegate void IVideoGrabberNETEvents_OnClientConnectionEventHandler(bool 
 //   ColorKey:
 //     The typelib generated parameter "ColorKey".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnColorKeyChangeEventHandler([In, ComAliasName("stdole.OLE_COLOR")] uint ColorKey);
+public delegate void IVideoGrabberNETEvents_OnColorKeyChangeEventHandler([ComAliasName("stdole.OLE_COLOR")] uint ColorKey);
 
 //
 // Summary:
@@ -445,7 +445,7 @@ public delegate void IVideoGrabberNETEvents_OnColorKeyChangeEventHandler([In, Co
 //   MaxHeight:
 //     The typelib generated parameter "MaxHeight".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnConstrainedResizeEventHandler([In, Out] ref int MinWidth, [In, Out] ref int MinHeight, [In, Out] ref int MaxWidth, [In, Out] ref int MaxHeight);
+public delegate void IVideoGrabberNETEvents_OnConstrainedResizeEventHandler(ref int MinWidth, ref int MinHeight, ref int MaxWidth, ref int MaxHeight);
 
 //
 // Summary:
@@ -461,7 +461,7 @@ public delegate void IVideoGrabberNETEvents_OnConstrainedResizeEventHandler([In,
 //   Success:
 //     The typelib generated parameter "Success".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string SourceFile, [In, MarshalAs(UnmanagedType.BStr)] string DestFile, bool Success);
+public delegate void IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler([MarshalAs(UnmanagedType.BStr)] string SourceFile, [MarshalAs(UnmanagedType.BStr)] string DestFile, bool Success);
 
 //
 // Summary:
@@ -490,7 +490,7 @@ public delegate void IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandl
 //   DestFile:
 //     The typelib generated parameter "DestFile".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string SourceFile, [In, MarshalAs(UnmanagedType.BStr)] string DestFile);
+public delegate void IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler([MarshalAs(UnmanagedType.BStr)] string SourceFile, [MarshalAs(UnmanagedType.BStr)] string DestFile);
 
 //
 // Summary:
@@ -503,7 +503,7 @@ public delegate void IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandle
 //   Success:
 //     The typelib generated parameter "Success".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string FileName, bool Success);
+public delegate void IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler([MarshalAs(UnmanagedType.BStr)] string FileName, bool Success);
 
 //
 // Summary:
@@ -529,7 +529,7 @@ public delegate void IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHan
 //   FileName:
 //     The typelib generated parameter "FileName".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnCreatePreallocFileStartedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string FileName);
+public delegate void IVideoGrabberNETEvents_OnCreatePreallocFileStartedEventHandler([MarshalAs(UnmanagedType.BStr)] string FileName);
 
 //
 // Summary:
@@ -542,7 +542,7 @@ public delegate void IVideoGrabberNETEvents_OnCreatePreallocFileStartedEventHand
 //   NewStateLabel:
 //     The typelib generated parameter "NewStateLabel".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnDVCommandCompletedEventHandler(int NewStateValue, [In, MarshalAs(UnmanagedType.BStr)] string NewStateLabel);
+public delegate void IVideoGrabberNETEvents_OnDVCommandCompletedEventHandler(int NewStateValue, [MarshalAs(UnmanagedType.BStr)] string NewStateLabel);
 
 //
 // Summary:
@@ -552,7 +552,7 @@ public delegate void IVideoGrabberNETEvents_OnDVCommandCompletedEventHandler(int
 //   DeliverNewFrame:
 //     The typelib generated parameter "DeliverNewFrame".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler([In, Out] ref bool DeliverNewFrame);
+public delegate void IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler(ref bool DeliverNewFrame);
 
 //
 // Summary:
@@ -577,7 +577,7 @@ public delegate void IVideoGrabberNETEvents_OnDblClickEventHandler();
 //   DeviceIndex:
 //     The typelib generated parameter "DeviceIndex".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEventHandler(bool IsDeviceArrival, bool IsVideoDevice, [In, MarshalAs(UnmanagedType.BStr)] string DeviceName, int DeviceIndex);
+public delegate void IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEventHandler(bool IsDeviceArrival, bool IsVideoDevice, [MarshalAs(UnmanagedType.BStr)] string DeviceName, int DeviceIndex);
 
 //
 // Summary:
@@ -611,7 +611,7 @@ public delegate void IVideoGrabberNETEvents_OnDeviceReconnectingEventHandler();
 //   HostPort:
 //     The typelib generated parameter "HostPort".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEventHandler([In, MarshalAs(UnmanagedType.BStr)] string HostUrl, [In, MarshalAs(UnmanagedType.BStr)] string HostName, int HostPort);
+public delegate void IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEventHandler([MarshalAs(UnmanagedType.BStr)] string HostUrl, [MarshalAs(UnmanagedType.BStr)] string HostName, int HostPort);
 
 //
 // Summary:
@@ -633,7 +633,7 @@ public delegate void IVideoGrabberNETEvents_OnDiskFullEventHandler();
 //   WindowClass:
 //     The typelib generated parameter "WindowClass".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnEnumerateWindowsEventHandler(int WindowHandle, [In, MarshalAs(UnmanagedType.BStr)] string WindowName, [In, MarshalAs(UnmanagedType.BStr)] string WindowClass);
+public delegate void IVideoGrabberNETEvents_OnEnumerateWindowsEventHandler(int WindowHandle, [MarshalAs(UnmanagedType.BStr)] string WindowName, [MarshalAs(UnmanagedType.BStr)] string WindowClass);
 
 //
 // Summary:
@@ -646,7 +646,7 @@ public delegate void IVideoGrabberNETEvents_OnEnumerateWindowsEventHandler(int W
 //   RejectFilter:
 //     The typelib generated parameter "RejectFilter".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnFilterSelectedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string FilterName, [In, Out] ref bool RejectFilter);
+public delegate void IVideoGrabberNETEvents_OnFilterSelectedEventHandler([MarshalAs(UnmanagedType.BStr)] string FilterName, ref bool RejectFilter);
 
 //
 // Summary:
@@ -699,7 +699,7 @@ public delegate void IVideoGrabberNETEvents_OnFrameBitmapEventHandler(int FrameI
 //   FrameId:
 //     The typelib generated parameter "FrameId".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnFrameCaptureCompletedEventHandler(int FrameBitmapHandle, int BitmapWidth, int BitmapHeight, uint FrameNumber, double FrameTime, TxFrameCaptureDest DestType, [In, MarshalAs(UnmanagedType.BStr)] string FileName, bool Success, int FrameId);
+public delegate void IVideoGrabberNETEvents_OnFrameCaptureCompletedEventHandler(int FrameBitmapHandle, int BitmapWidth, int BitmapHeight, uint FrameNumber, double FrameTime, TxFrameCaptureDest DestType, [MarshalAs(UnmanagedType.BStr)] string FileName, bool Success, int FrameId);
 
 //
 // Summary:
@@ -791,7 +791,7 @@ public delegate void IVideoGrabberNETEvents_OnInactiveEventHandler();
 //   PhysicalKey:
 //     The typelib generated parameter "PhysicalKey".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnKeyPressEventHandler(int VideoWindow, [In, Out] ref short Key, int PhysicalKey);
+public delegate void IVideoGrabberNETEvents_OnKeyPressEventHandler(int VideoWindow, ref short Key, int PhysicalKey);
 
 //
 // Summary:
@@ -813,7 +813,7 @@ public delegate void IVideoGrabberNETEvents_OnLastCommandCompletedEventHandler()
 //   InfoMsg:
 //     The typelib generated parameter "InfoMsg".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnLogEventHandler(TxLogType LogType, [In, MarshalAs(UnmanagedType.BStr)] string Severity, [In, MarshalAs(UnmanagedType.BStr)] string InfoMsg);
+public delegate void IVideoGrabberNETEvents_OnLogEventHandler(TxLogType LogType, [MarshalAs(UnmanagedType.BStr)] string Severity, [MarshalAs(UnmanagedType.BStr)] string InfoMsg);
 
 //
 // Summary:
@@ -844,7 +844,7 @@ public delegate void IVideoGrabberNETEvents_OnLogEventHandler(TxLogType LogType,
 //   CaptureFrame:
 //     The typelib generated parameter "CaptureFrame".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnMotionDetectedEventHandler(double GlobalMotionRatio, int MaxMotionCellX, int MaxMotionCellY, int FrameBitmapHandle, uint FrameNumber, double FrameTime, int FrameId, [In, Out] ref bool CaptureFrame);
+public delegate void IVideoGrabberNETEvents_OnMotionDetectedEventHandler(double GlobalMotionRatio, int MaxMotionCellX, int MaxMotionCellY, int FrameBitmapHandle, uint FrameNumber, double FrameTime, int FrameId, ref bool CaptureFrame);
 
 //
 // Summary:
@@ -866,7 +866,7 @@ public delegate void IVideoGrabberNETEvents_OnMotionDetectedEventHandler(double 
 //   CaptureFrame:
 //     The typelib generated parameter "CaptureFrame".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler(int FrameBitmapHandle, uint FrameNumber, double FrameTime, int FrameId, [In, Out] ref bool CaptureFrame);
+public delegate void IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler(int FrameBitmapHandle, uint FrameNumber, double FrameTime, int FrameId, ref bool CaptureFrame);
 
 //
 // Summary:
@@ -1227,7 +1227,7 @@ public delegate void IVideoGrabberNETEvents_OnRawVideoSampleEventHandler(int pSa
 //   Success:
 //     The typelib generated parameter "Success".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnRecordingCompletedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string FileName, bool Success);
+public delegate void IVideoGrabberNETEvents_OnRecordingCompletedEventHandler([MarshalAs(UnmanagedType.BStr)] string FileName, bool Success);
 
 //
 // Summary:
@@ -1249,7 +1249,7 @@ public delegate void IVideoGrabberNETEvents_OnRecordingReadyToStartEventHandler(
 //   FileName:
 //     The typelib generated parameter "FileName".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnRecordingStartedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string FileName);
+public delegate void IVideoGrabberNETEvents_OnRecordingStartedEventHandler([MarshalAs(UnmanagedType.BStr)] string FileName);
 
 //
 // Summary:
@@ -1265,7 +1265,7 @@ public delegate void IVideoGrabberNETEvents_OnRecordingStartedEventHandler([In, 
 //   Success:
 //     The typelib generated parameter "Success".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnReencodingCompletedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string SourceFile, [In, MarshalAs(UnmanagedType.BStr)] string DestFile, bool Success);
+public delegate void IVideoGrabberNETEvents_OnReencodingCompletedEventHandler([MarshalAs(UnmanagedType.BStr)] string SourceFile, [MarshalAs(UnmanagedType.BStr)] string DestFile, bool Success);
 
 //
 // Summary:
@@ -1294,7 +1294,7 @@ public delegate void IVideoGrabberNETEvents_OnReencodingProgressEventHandler(int
 //   DestFile:
 //     The typelib generated parameter "DestFile".
 [ComVisible(false)]
-public delegate void IVideoGrabberNETEvents_OnReencodingStartedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string SourceFile, [In, MarshalAs(UnmanagedType.BStr)] string DestFile);
+public delegate void IVideoGrabberNETEvents_OnReencodingStartedEventHandler([MarshalAs(UnmanagedType.BStr)] string SourceFile, [MarshalAs(UnmanagedType.BStr)] string DestFile);
 
 //
 // Summary:

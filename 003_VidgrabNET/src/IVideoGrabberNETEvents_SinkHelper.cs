@@ -193,7 +193,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnCanResize([In, Out] ref int NewWidth, [In, Out] ref int NewHeight, [In, Out] ref bool Resize)
+        public void OnCanResize(ref int NewWidth, ref int NewHeight, ref bool Resize)
         {
             if ((this.m_OnCanResizeDelegate != null))
             {
@@ -201,7 +201,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnConstrainedResize([In, Out] ref int MinWidth, [In, Out] ref int MinHeight, [In, Out] ref int MaxWidth, [In, Out] ref int MaxHeight)
+        public void OnConstrainedResize(ref int MinWidth, ref int MinHeight, ref int MaxWidth, ref int MaxHeight)
         {
             if ((this.m_OnConstrainedResizeDelegate != null))
             {
@@ -209,7 +209,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnAVIDurationUpdated([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] uint Frames, [In, Out] ref double FrameRate, [In, Out] ref double Duration)
+        public void OnAVIDurationUpdated(string FileName, uint Frames, ref double FrameRate, ref double Duration)
         {
             if ((this.m_OnAVIDurationUpdatedDelegate != null))
             {
@@ -225,7 +225,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnAudioPeak([In] double Left_Percent, [In] double Left_DB, [In] double Right_Percent, [In] double Right_DB)
+        public void OnAudioPeak(double Left_Percent, double Left_DB, double Right_Percent, double Right_DB)
         {
             if ((this.m_OnAudioPeakDelegate != null))
             {
@@ -241,7 +241,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnBitmapsLoadingProgress([In] int Percent, [In] double Position, [In] double Duration, [In, MarshalAs(UnmanagedType.BStr)] string Comment)
+        public void OnBitmapsLoadingProgress(int Percent, double Position, double Duration, string Comment)
         {
             if ((this.m_OnBitmapsLoadingProgressDelegate != null))
             {
@@ -265,7 +265,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnClientConnection([In] bool Connected, [In, MarshalAs(UnmanagedType.BStr)] string ClientInfo)
+        public void OnClientConnection(bool Connected, string ClientInfo)
         {
             if ((this.m_OnClientConnectionDelegate != null))
             {
@@ -273,7 +273,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnColorKeyChange([In, ComAliasName("stdole.OLE_COLOR")] uint ColorKey)
+        public void OnColorKeyChange(uint ColorKey)
         {
             if ((this.m_OnColorKeyChangeDelegate != null))
             {
@@ -281,7 +281,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnCopyPreallocDataCompleted([In, MarshalAs(UnmanagedType.BStr)] string SourceFile, [In, MarshalAs(UnmanagedType.BStr)] string DestFile, [In] bool Success)
+        public void OnCopyPreallocDataCompleted(string SourceFile, string DestFile, bool Success)
         {
             if ((this.m_OnCopyPreallocDataCompletedDelegate != null))
             {
@@ -289,7 +289,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnCopyPreallocDataProgress([In] int Percent, [In] double Position, [In] double Duration)
+        public void OnCopyPreallocDataProgress(int Percent, double Position, double Duration)
         {
             if ((this.m_OnCopyPreallocDataProgressDelegate != null))
             {
@@ -297,7 +297,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnCopyPreallocDataStarted([In, MarshalAs(UnmanagedType.BStr)] string SourceFile, [In, MarshalAs(UnmanagedType.BStr)] string DestFile)
+        public void OnCopyPreallocDataStarted(string SourceFile, string DestFile)
         {
             if ((this.m_OnCopyPreallocDataStartedDelegate != null))
             {
@@ -305,7 +305,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnCreatePreallocFileCompleted([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] bool Success)
+        public void OnCreatePreallocFileCompleted(string FileName, bool Success)
         {
             if ((this.m_OnCreatePreallocFileCompletedDelegate != null))
             {
@@ -313,7 +313,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnCreatePreallocFileProgress([In] int Percent, [In] double Position, [In] double Duration)
+        public void OnCreatePreallocFileProgress(int Percent, double Position, double Duration)
         {
             if ((this.m_OnCreatePreallocFileProgressDelegate != null))
             {
@@ -321,7 +321,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnCreatePreallocFileStarted([In, MarshalAs(UnmanagedType.BStr)] string FileName)
+        public void OnCreatePreallocFileStarted(string FileName)
         {
             if ((this.m_OnCreatePreallocFileStartedDelegate != null))
             {
@@ -329,7 +329,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnDeviceArrivalOrRemoval([In] bool IsDeviceArrival, [In] bool IsVideoDevice, [In, MarshalAs(UnmanagedType.BStr)] string DeviceName, [In] int DeviceIndex)
+        public void OnDeviceArrivalOrRemoval(bool IsDeviceArrival, bool IsVideoDevice, string DeviceName, int DeviceIndex)
         {
             if ((this.m_OnDeviceArrivalOrRemovalDelegate != null))
             {
@@ -361,7 +361,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnDirectNetworkStreamingHostUrl([In, MarshalAs(UnmanagedType.BStr)] string HostUrl, [In, MarshalAs(UnmanagedType.BStr)] string HostName, [In] int HostPort)
+        public void OnDirectNetworkStreamingHostUrl(string HostUrl, string HostName, int HostPort)
         {
             if ((this.m_OnDirectNetworkStreamingHostUrlDelegate != null))
             {
@@ -377,7 +377,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnDVDiscontinuity([In, Out] ref bool DeliverNewFrame)
+        public void OnDVDiscontinuity(ref bool DeliverNewFrame)
         {
             if ((this.m_OnDVDiscontinuityDelegate != null))
             {
@@ -385,7 +385,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnDVCommandCompleted([In] int NewStateValue, [In, MarshalAs(UnmanagedType.BStr)] string NewStateLabel)
+        public void OnDVCommandCompleted(int NewStateValue, string NewStateLabel)
         {
             if ((this.m_OnDVCommandCompletedDelegate != null))
             {
@@ -393,7 +393,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnEnumerateWindows([In] int WindowHandle, [In, MarshalAs(UnmanagedType.BStr)] string WindowName, [In, MarshalAs(UnmanagedType.BStr)] string WindowClass)
+        public void OnEnumerateWindows(int WindowHandle, string WindowName, string WindowClass)
         {
             if ((this.m_OnEnumerateWindowsDelegate != null))
             {
@@ -401,7 +401,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnFilterSelected([In, MarshalAs(UnmanagedType.BStr)] string FilterName, [In, Out] ref bool RejectFilter)
+        public void OnFilterSelected(string FilterName, ref bool RejectFilter)
         {
             if ((this.m_OnFilterSelectedDelegate != null))
             {
@@ -417,7 +417,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnFrameBitmap([In] int FrameInfo, [In] int BitmapInfo)
+        public void OnFrameBitmap(int FrameInfo, int BitmapInfo)
         {
             if ((this.m_OnFrameBitmapDelegate != null))
             {
@@ -425,7 +425,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnFrameCaptureCompleted([In] int FrameBitmapHandle, [In] int BitmapWidth, [In] int BitmapHeight, [In] uint FrameNumber, [In] double FrameTime, [In] TxFrameCaptureDest DestType, [In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] bool Success, [In] int FrameId)
+        public void OnFrameCaptureCompleted(int FrameBitmapHandle, int BitmapWidth, int BitmapHeight, uint FrameNumber, double FrameTime, TxFrameCaptureDest DestType, string FileName, bool Success, int FrameId)
         {
             if ((this.m_OnFrameCaptureCompletedDelegate != null))
             {
@@ -433,7 +433,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnFrameOverlayUsingDC([In] int Dc, [In] uint FrameNumber, [In] double FrameTime, [In] int FrameId)
+        public void OnFrameOverlayUsingDC(int Dc, uint FrameNumber, double FrameTime, int FrameId)
         {
             if ((this.m_OnFrameOverlayUsingDCDelegate != null))
             {
@@ -441,7 +441,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnFrameOverlayUsingDIB([In] int FrameBitmapHandle, [In] uint FrameNumber, [In] double FrameTime, [In] int FrameId)
+        public void OnFrameOverlayUsingDIB(int FrameBitmapHandle, uint FrameNumber, double FrameTime, int FrameId)
         {
             if ((this.m_OnFrameOverlayUsingDIBDelegate != null))
             {
@@ -449,7 +449,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnFrameProgress([In] uint FrameNumber, [In] double FrameTime, [In] int FrameId)
+        public void OnFrameProgress(uint FrameNumber, double FrameTime, int FrameId)
         {
             if ((this.m_OnFrameProgressDelegate != null))
             {
@@ -457,7 +457,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnFrameProgress2([In] int FrameInfo)
+        public void OnFrameProgress2(int FrameInfo)
         {
             if ((this.m_OnFrameProgress2Delegate != null))
             {
@@ -489,7 +489,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnKeyPress([In] int VideoWindow, [In, Out] ref short Key, [In] int PhysicalKey)
+        public void OnKeyPress(int VideoWindow, ref short Key, int PhysicalKey)
         {
             if ((this.m_OnKeyPressDelegate != null))
             {
@@ -497,7 +497,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnLog([In] TxLogType LogType, [In, MarshalAs(UnmanagedType.BStr)] string Severity, [In, MarshalAs(UnmanagedType.BStr)] string InfoMsg)
+        public void OnLog(TxLogType LogType, string Severity, string InfoMsg)
         {
             if ((this.m_OnLogDelegate != null))
             {
@@ -505,7 +505,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnMotionDetected([In] double GlobalMotionRatio, [In] int MaxMotionCellX, [In] int MaxMotionCellY, [In] int FrameBitmapHandle, [In] uint FrameNumber, [In] double FrameTime, [In] int FrameId, [In, Out] ref bool CaptureFrame)
+        public void OnMotionDetected(double GlobalMotionRatio, int MaxMotionCellX, int MaxMotionCellY, int FrameBitmapHandle, uint FrameNumber, double FrameTime, int FrameId, ref bool CaptureFrame)
         {
             if ((this.m_OnMotionDetectedDelegate != null))
             {
@@ -513,7 +513,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnMotionNotDetected([In] int FrameBitmapHandle, [In] uint FrameNumber, [In] double FrameTime, [In] int FrameId, [In, Out] ref bool CaptureFrame)
+        public void OnMotionNotDetected(int FrameBitmapHandle, uint FrameNumber, double FrameTime, int FrameId, ref bool CaptureFrame)
         {
             if ((this.m_OnMotionNotDetectedDelegate != null))
             {
@@ -521,7 +521,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnMouseDown([In] int VideoWindow, [In] TxMouseButton Button, [In] int x, [In] int y)
+        public void OnMouseDown(int VideoWindow, TxMouseButton Button, int x, int y)
         {
             if ((this.m_OnMouseDownDelegate != null))
             {
@@ -529,7 +529,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnMouseDown_Video([In] int VideoWindow, [In] TxMouseButton Button, [In] int x, [In] int y)
+        public void OnMouseDown_Video(int VideoWindow, TxMouseButton Button, int x, int y)
         {
             if ((this.m_OnMouseDown_VideoDelegate != null))
             {
@@ -537,7 +537,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnMouseDown_Window([In] int VideoWindow, [In] TxMouseButton Button, [In] int x, [In] int y)
+        public void OnMouseDown_Window(int VideoWindow, TxMouseButton Button, int x, int y)
         {
             if ((this.m_OnMouseDown_WindowDelegate != null))
             {
@@ -545,7 +545,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnMouseMove([In] int VideoWindow, [In] int x, [In] int y)
+        public void OnMouseMove(int VideoWindow, int x, int y)
         {
             if ((this.m_OnMouseMoveDelegate != null))
             {
@@ -553,7 +553,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnMouseMove_Video([In] int VideoWindow, [In] int x, [In] int y)
+        public void OnMouseMove_Video(int VideoWindow, int x, int y)
         {
             if ((this.m_OnMouseMove_VideoDelegate != null))
             {
@@ -561,7 +561,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnMouseMove_Window([In] int VideoWindow, [In] int x, [In] int y)
+        public void OnMouseMove_Window(int VideoWindow, int x, int y)
         {
             if ((this.m_OnMouseMove_WindowDelegate != null))
             {
@@ -569,7 +569,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnMouseUp([In] int VideoWindow, [In] TxMouseButton Button, [In] int x, [In] int y)
+        public void OnMouseUp(int VideoWindow, TxMouseButton Button, int x, int y)
         {
             if ((this.m_OnMouseUpDelegate != null))
             {
@@ -577,7 +577,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnMouseUp_Video([In] int VideoWindow, [In] TxMouseButton Button, [In] int x, [In] int y)
+        public void OnMouseUp_Video(int VideoWindow, TxMouseButton Button, int x, int y)
         {
             if ((this.m_OnMouseUp_VideoDelegate != null))
             {
@@ -585,7 +585,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnMouseUp_Window([In] int VideoWindow, [In] TxMouseButton Button, [In] int x, [In] int y)
+        public void OnMouseUp_Window(int VideoWindow, TxMouseButton Button, int x, int y)
         {
             if ((this.m_OnMouseUp_WindowDelegate != null))
             {
@@ -593,7 +593,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnMouseWheel([In] int VideoWindow, [In] bool DirectionUp, [In] int x, [In] int y)
+        public void OnMouseWheel(int VideoWindow, bool DirectionUp, int x, int y)
         {
             if ((this.m_OnMouseWheelDelegate != null))
             {
@@ -601,7 +601,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnMultipurposeEncoderProgress([In] TxMultipurposeEncoderInstance MultipurposeEncoderInstance)
+        public void OnMultipurposeEncoderProgress(TxMultipurposeEncoderInstance MultipurposeEncoderInstance)
         {
             if ((this.m_OnMultipurposeEncoderProgressDelegate != null))
             {
@@ -609,7 +609,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnMultipurposeEncoderError([In] TxMultipurposeEncoderInstance MultipurposeEncoderInstance)
+        public void OnMultipurposeEncoderError(TxMultipurposeEncoderInstance MultipurposeEncoderInstance)
         {
             if ((this.m_OnMultipurposeEncoderErrorDelegate != null))
             {
@@ -617,7 +617,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnMultipurposeEncoderCompleted([In] TxMultipurposeEncoderInstance MultipurposeEncoderInstance)
+        public void OnMultipurposeEncoderCompleted(TxMultipurposeEncoderInstance MultipurposeEncoderInstance)
         {
             if ((this.m_OnMultipurposeEncoderCompletedDelegate != null))
             {
@@ -633,7 +633,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnPlayerBufferingData([In] bool StartingToBuffer)
+        public void OnPlayerBufferingData(bool StartingToBuffer)
         {
             if ((this.m_OnPlayerBufferingDataDelegate != null))
             {
@@ -665,7 +665,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnPlayerUpdateTrackbarPosition([In] uint FrameNumber, [In] double FrameTime, [In] int FrameId)
+        public void OnPlayerUpdateTrackbarPosition(uint FrameNumber, double FrameTime, int FrameId)
         {
             if ((this.m_OnPlayerUpdateTrackbarPositionDelegate != null))
             {
@@ -681,7 +681,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnPlayerStateChanged([In] TxPlayerState OldPlayerState, [In] TxPlayerState NewPlayerState)
+        public void OnPlayerStateChanged(TxPlayerState OldPlayerState, TxPlayerState NewPlayerState)
         {
             if ((this.m_OnPlayerStateChangedDelegate != null))
             {
@@ -697,7 +697,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnAuthenticationNeeded([In] TxAuthenticationType AuthenticationType, [In, MarshalAs(UnmanagedType.BStr)] string Realm, [In, MarshalAs(UnmanagedType.BStr)] string Server, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string UserName, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string Password)
+        public void OnAuthenticationNeeded(TxAuthenticationType AuthenticationType, string Realm, string Server, ref string UserName, ref string Password)
         {
             if ((this.m_OnAuthenticationNeededDelegate != null))
             {
@@ -705,7 +705,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnRawAudioSample([In] int pSampleBuffer, [In] int SampleBufferSize, [In] int SampleDataLength, [In] TxFormatType FormatType, [In] int pFormat, [In] int pWaveFormatEx, [In] double SampleStartTime, [In] double SampleStopTime)
+        public void OnRawAudioSample(int pSampleBuffer, int SampleBufferSize, int SampleDataLength, TxFormatType FormatType, int pFormat, int pWaveFormatEx, double SampleStartTime, double SampleStopTime)
         {
             if ((this.m_OnRawAudioSampleDelegate != null))
             {
@@ -713,7 +713,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnRawVideoSample([In] int pSampleBuffer, [In] int SampleBufferSize, [In] int SampleDataLength, [In] TxFormatType FormatType, [In] int pFormat, [In] int pBitmapInfoHeader, [In] double SampleStartTime, [In] double SampleStopTime)
+        public void OnRawVideoSample(int pSampleBuffer, int SampleBufferSize, int SampleDataLength, TxFormatType FormatType, int pFormat, int pBitmapInfoHeader, double SampleStartTime, double SampleStopTime)
         {
             if ((this.m_OnRawVideoSampleDelegate != null))
             {
@@ -721,7 +721,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnRecordingCompleted([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] bool Success)
+        public void OnRecordingCompleted(string FileName, bool Success)
         {
             if ((this.m_OnRecordingCompletedDelegate != null))
             {
@@ -745,7 +745,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnRecordingStarted([In, MarshalAs(UnmanagedType.BStr)] string FileName)
+        public void OnRecordingStarted(string FileName)
         {
             if ((this.m_OnRecordingStartedDelegate != null))
             {
@@ -753,7 +753,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnReencodingCompleted([In, MarshalAs(UnmanagedType.BStr)] string SourceFile, [In, MarshalAs(UnmanagedType.BStr)] string DestFile, [In] bool Success)
+        public void OnReencodingCompleted(string SourceFile, string DestFile, bool Success)
         {
             if ((this.m_OnReencodingCompletedDelegate != null))
             {
@@ -761,7 +761,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnReencodingProgress([In] int Percent, [In] double Position, [In] double Duration)
+        public void OnReencodingProgress(int Percent, double Position, double Duration)
         {
             if ((this.m_OnReencodingProgressDelegate != null))
             {
@@ -769,7 +769,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnReencodingStarted([In, MarshalAs(UnmanagedType.BStr)] string SourceFile, [In, MarshalAs(UnmanagedType.BStr)] string DestFile)
+        public void OnReencodingStarted(string SourceFile, string DestFile)
         {
             if ((this.m_OnReencodingStartedDelegate != null))
             {
@@ -785,7 +785,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnResizeVideo([In] int SourceWidth, [In] int SourceHeight)
+        public void OnResizeVideo(int SourceWidth, int SourceHeight)
         {
             if ((this.m_OnResizeVideoDelegate != null))
             {
@@ -809,7 +809,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnTextOverlayScrollingCompleted([In] int TextOverlayIndex)
+        public void OnTextOverlayScrollingCompleted(int TextOverlayIndex)
         {
             if ((this.m_OnTextOverlayScrollingCompletedDelegate != null))
             {
@@ -817,7 +817,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnThreadSync([In] TxThreadSyncPoint ThreadSyncPoint)
+        public void OnThreadSync(TxThreadSyncPoint ThreadSyncPoint)
         {
             if ((this.m_OnThreadSyncDelegate != null))
             {
@@ -833,7 +833,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnTVChannelScanStarted([In] int MinChannel, [In] int MaxChannel)
+        public void OnTVChannelScanStarted(int MinChannel, int MaxChannel)
         {
             if ((this.m_OnTVChannelScanStartedDelegate != null))
             {
@@ -841,7 +841,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnTVChannelSelected([In] int Channel, [In] bool Locked, [In] int DefaultVideoFrequency, [In] int OverriddenVideoFrequency, [In] int TunerVideoFrequency, [In] int TunerAudioFrequency)
+        public void OnTVChannelSelected(int Channel, bool Locked, int DefaultVideoFrequency, int OverriddenVideoFrequency, int TunerVideoFrequency, int TunerAudioFrequency)
         {
             if ((this.m_OnTVChannelSelectedDelegate != null))
             {
@@ -849,7 +849,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnVideoCompressionSettings([In] bool CanKeyFrameRate, [In] bool CanPFramesPerKeyFrame, [In] bool CanQuality, [In] bool CanWindowSize, [In] bool CanSpecifyDataRate, [In] int DefaultFrameRate, [In] int DefaultPFramesPerKey, [In] double DefaultQuality, [In] int DefaultWindowSize, [In] int DefaultDataRate)
+        public void OnVideoCompressionSettings(bool CanKeyFrameRate, bool CanPFramesPerKeyFrame, bool CanQuality, bool CanWindowSize, bool CanSpecifyDataRate, int DefaultFrameRate, int DefaultPFramesPerKey, double DefaultQuality, int DefaultWindowSize, int DefaultDataRate)
         {
             if ((this.m_OnVideoCompressionSettingsDelegate != null))
             {
@@ -865,7 +865,7 @@ namespace Vidgrab_NET
             }
         }
         
-        public void OnVideoFromBitmapsNextFrameNeeded([In] bool FirstSample)
+        public void OnVideoFromBitmapsNextFrameNeeded(bool FirstSample)
         {
             if ((this.m_OnVideoFromBitmapsNextFrameNeededDelegate != null))
             {
