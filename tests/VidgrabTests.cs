@@ -98,5 +98,21 @@ namespace Tests
             control.Fire("OnPlayerStateChanged", default(TxPlayerState), default(TxPlayerState));
             Assert.Equal(new[] { "first", "second", "second" }, states);
         }
+
+        [Fact]
+        public void IVideoGrabberNETEventsEventProviderDisposeUnadvisesEveryHandler()
+        {
+            StandInControl control = NewGrabberControl();
+            object provider = Activator.CreateInstance(typeof(IVideoGrabberNETEvents_Event).Assembly.GetType("Vidgrab_NET.IVideoGrabberNETEvents_EventProvider"), control.Control);
+            IVideoGrabberNETEvents_Event events = (IVideoGrabberNETEvents_Event)provider;
+            List<string> states = new List<string>();
+            events.OnPlayerStateChanged += (o, n) => states.Add("state");
+            events.OnFilterSelected += (string name, ref bool reject) => states.Add(name);
+            Assert.Equal(2, control.ConnectionPoint.Sinks.Count);
+            ((IDisposable)provider).Dispose();
+            Assert.Empty(control.ConnectionPoint.Sinks);
+            control.Fire("OnPlayerStateChanged", default(TxPlayerState), default(TxPlayerState));
+            Assert.Empty(states);
+        }
     }
 }
