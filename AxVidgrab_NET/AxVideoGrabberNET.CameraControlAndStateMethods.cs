@@ -29,9 +29,7 @@ namespace AxVidgrab_NET
             // Whatever the control throws propagates unchanged, because the wrapper catches
             // nothing. The control's value is returned as is, whether it is null, empty or a full
             // list.
-            string returnValue = ocx.GetVideoSources();
-
-            return returnValue;
+            return ocx.GetVideoSources();
         }
 
         /// <summary>
@@ -46,9 +44,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetVideoSourcesCount", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.GetVideoSourcesCount();
-
-            return returnValue;
+            return ocx.GetVideoSourcesCount();
         }
 
         public virtual string GetVideoSubtypes()
@@ -58,9 +54,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetVideoSubtypes", ActiveXInvokeKind.MethodInvoke);
             }
 
-            string returnValue = ocx.GetVideoSubtypes();
-
-            return returnValue;
+            return ocx.GetVideoSubtypes();
         }
 
         public virtual int GetVideoSubtypesCount()
@@ -70,9 +64,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetVideoSubtypesCount", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.GetVideoSubtypesCount();
-
-            return returnValue;
+            return ocx.GetVideoSubtypesCount();
         }
 
         /// <summary>
@@ -386,9 +378,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("AnalogVideoStandardIndex", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.AnalogVideoStandardIndex(param1);
-
-            return returnValue;
+            return ocx.AnalogVideoStandardIndex(param1);
         }
 
         public virtual string ASFStreaming_GetAuthorizationList()
@@ -398,9 +388,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("ASFStreaming_GetAuthorizationList", ActiveXInvokeKind.MethodInvoke);
             }
 
-            string returnValue = ocx.ASFStreaming_GetAuthorizationList();
-
-            return returnValue;
+            return ocx.ASFStreaming_GetAuthorizationList();
         }
 
         public virtual string ASFStreaming_GetConnectedClients()
@@ -410,9 +398,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("ASFStreaming_GetConnectedClients", ActiveXInvokeKind.MethodInvoke);
             }
 
-            string returnValue = ocx.ASFStreaming_GetConnectedClients();
-
-            return returnValue;
+            return ocx.ASFStreaming_GetConnectedClients();
         }
 
         /// <summary>
@@ -426,9 +412,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("ASFStreaming_GetConnectedClientsCount", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.ASFStreaming_GetConnectedClientsCount();
-
-            return returnValue;
+            return ocx.ASFStreaming_GetConnectedClientsCount();
         }
 
         /// <summary>
@@ -441,9 +425,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("ASFStreaming_ResetAuthorizations", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.ASFStreaming_ResetAuthorizations();
-
-            return returnValue;
+            return ocx.ASFStreaming_ResetAuthorizations();
         }
 
         /// <summary>
@@ -457,9 +439,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("ASFStreaming_SetAuthorization", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.ASFStreaming_SetAuthorization(allowed, iP, mask);
-
-            return returnValue;
+            return ocx.ASFStreaming_SetAuthorization(allowed, iP, mask);
         }
 
         /// <summary>
@@ -473,9 +453,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("AssociateMultiplexedSlave", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.AssociateMultiplexedSlave(inputNumber, slaveUniqueID);
-
-            return returnValue;
+            return ocx.AssociateMultiplexedSlave(inputNumber, slaveUniqueID);
         }
 
         /// <summary>
@@ -489,9 +467,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("AudioCompressorIndex", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.AudioCompressorIndex(param1);
-
-            return returnValue;
+            return ocx.AudioCompressorIndex(param1);
         }
 
         public virtual int AudioDeviceIndex(string param1)
@@ -501,9 +477,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("AudioDeviceIndex", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.AudioDeviceIndex(param1);
-
-            return returnValue;
+            return ocx.AudioDeviceIndex(param1);
         }
 
         public virtual int AudioRendererIndex(string param1)
@@ -513,9 +487,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("AudioRendererIndex", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.AudioRendererIndex(param1);
-
-            return returnValue;
+            return ocx.AudioRendererIndex(param1);
         }
 
         public virtual int AudioInputIndex(string param1)
@@ -525,9 +497,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("AudioInputIndex", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.AudioInputIndex(param1);
-
-            return returnValue;
+            return ocx.AudioInputIndex(param1);
         }
 
         /// <summary>
@@ -541,9 +511,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("AVIInfo2", ActiveXInvokeKind.MethodInvoke);
             }
 
-            string returnValue = ocx.AVIInfo2(aVIFile, aVIInfoType);
-
-            return returnValue;
+            return ocx.AVIInfo2(aVIFile, aVIInfoType);
         }
 
         public virtual string AVIHeaderInfo(string aVIFile, Vidgrab_NET.TxHeaderAttribute headerAttribute)
@@ -553,9 +521,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("AVIHeaderInfo", ActiveXInvokeKind.MethodInvoke);
             }
 
-            string returnValue = ocx.AVIHeaderInfo(aVIFile, headerAttribute);
-
-            return returnValue;
+            return ocx.AVIHeaderInfo(aVIFile, headerAttribute);
         }
 
         /// <summary>
@@ -569,9 +535,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("CameraControlValue", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.CameraControlValue(setting);
-
-            return returnValue;
+            return ocx.CameraControlValue(setting);
         }
 
         public virtual bool CameraControlAuto(Vidgrab_NET.TxCameraControl setting)
@@ -581,9 +545,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("CameraControlAuto", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.CameraControlAuto(setting);
-
-            return returnValue;
+            return ocx.CameraControlAuto(setting);
         }
 
         public virtual int CameraControlDefault(Vidgrab_NET.TxCameraControl setting)
@@ -593,9 +555,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("CameraControlDefault", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.CameraControlDefault(setting);
-
-            return returnValue;
+            return ocx.CameraControlDefault(setting);
         }
 
         public virtual int CameraControlMin(Vidgrab_NET.TxCameraControl setting)
@@ -605,9 +565,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("CameraControlMin", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.CameraControlMin(setting);
-
-            return returnValue;
+            return ocx.CameraControlMin(setting);
         }
 
         public virtual int CameraControlMax(Vidgrab_NET.TxCameraControl setting)
@@ -617,9 +575,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("CameraControlMax", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.CameraControlMax(setting);
-
-            return returnValue;
+            return ocx.CameraControlMax(setting);
         }
 
         public virtual int CameraControlStep(Vidgrab_NET.TxCameraControl setting)
@@ -629,9 +585,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("CameraControlStep", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.CameraControlStep(setting);
-
-            return returnValue;
+            return ocx.CameraControlStep(setting);
         }
 
         /// <summary>
@@ -645,9 +599,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsAudioInputBalanceAvailable", ActiveXInvokeKind.MethodInvoke);
             }
 
-            Vidgrab_NET.TxTriState returnValue = ocx.GetIsAudioInputBalanceAvailable();
-
-            return returnValue;
+            return ocx.GetIsAudioInputBalanceAvailable();
         }
 
         public virtual bool GetIsCameraControlAvailable()
@@ -657,9 +609,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsCameraControlAvailable", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetIsCameraControlAvailable();
-
-            return returnValue;
+            return ocx.GetIsCameraControlAvailable();
         }
 
         public virtual bool GetIsDigitalVideoIn()
@@ -669,9 +619,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsDigitalVideoIn", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetIsDigitalVideoIn();
-
-            return returnValue;
+            return ocx.GetIsDigitalVideoIn();
         }
 
         public virtual bool GetIsDVCommandAvailable()
@@ -681,9 +629,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsDVCommandAvailable", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetIsDVCommandAvailable();
-
-            return returnValue;
+            return ocx.GetIsDVCommandAvailable();
         }
 
         public virtual bool GetIsHorizontalSyncLocked()
@@ -693,9 +639,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsHorizontalSyncLocked", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetIsHorizontalSyncLocked();
-
-            return returnValue;
+            return ocx.GetIsHorizontalSyncLocked();
         }
 
         public virtual bool GetIsMpegStream()
@@ -705,9 +649,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsMpegStream", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetIsMpegStream();
-
-            return returnValue;
+            return ocx.GetIsMpegStream();
         }
 
         /// <summary>
@@ -721,9 +663,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsPlayerAudioStreamAvailable", ActiveXInvokeKind.MethodInvoke);
             }
 
-            Vidgrab_NET.TxTriState returnValue = ocx.GetIsPlayerAudioStreamAvailable();
-
-            return returnValue;
+            return ocx.GetIsPlayerAudioStreamAvailable();
         }
 
         public virtual Vidgrab_NET.TxTriState GetIsPlayerVideoStreamAvailable()
@@ -733,9 +673,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsPlayerVideoStreamAvailable", ActiveXInvokeKind.MethodInvoke);
             }
 
-            Vidgrab_NET.TxTriState returnValue = ocx.GetIsPlayerVideoStreamAvailable();
-
-            return returnValue;
+            return ocx.GetIsPlayerVideoStreamAvailable();
         }
 
         public virtual bool GetIsRecordingPaused()
@@ -745,9 +683,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsRecordingPaused", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetIsRecordingPaused();
-
-            return returnValue;
+            return ocx.GetIsRecordingPaused();
         }
 
         public virtual bool GetTimeCodeReaderAvailable()
@@ -757,9 +693,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetTimeCodeReaderAvailable", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetTimeCodeReaderAvailable();
-
-            return returnValue;
+            return ocx.GetTimeCodeReaderAvailable();
         }
 
         public virtual bool GetIsTVAudioAvailable()
@@ -769,9 +703,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsTVAudioAvailable", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetIsTVAudioAvailable();
-
-            return returnValue;
+            return ocx.GetIsTVAudioAvailable();
         }
 
         public virtual bool GetIsTVAutoTuneRunning()
@@ -781,9 +713,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsTVAutoTuneRunning", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetIsTVAutoTuneRunning();
-
-            return returnValue;
+            return ocx.GetIsTVAutoTuneRunning();
         }
 
         public virtual bool GetIsTVTunerAvailable()
@@ -793,9 +723,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsTVTunerAvailable", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetIsTVTunerAvailable();
-
-            return returnValue;
+            return ocx.GetIsTVTunerAvailable();
         }
 
         public virtual bool GetIsVideoControlAvailable()
@@ -805,9 +733,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsVideoControlAvailable", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetIsVideoControlAvailable();
-
-            return returnValue;
+            return ocx.GetIsVideoControlAvailable();
         }
 
         public virtual bool GetIsVideoCrossbarAvailable()
@@ -817,9 +743,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsVideoCrossbarAvailable", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetIsVideoCrossbarAvailable();
-
-            return returnValue;
+            return ocx.GetIsVideoCrossbarAvailable();
         }
 
         public virtual bool GetIsVideoQualityAvailable()
@@ -829,9 +753,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsVideoQualityAvailable", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetIsVideoQualityAvailable();
-
-            return returnValue;
+            return ocx.GetIsVideoQualityAvailable();
         }
 
         public virtual bool GetIsVideoPortAvailable()
@@ -841,9 +763,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsVideoPortAvailable", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetIsVideoPortAvailable();
-
-            return returnValue;
+            return ocx.GetIsVideoPortAvailable();
         }
 
         public virtual bool GetIsVideoInterlaced()
@@ -853,9 +773,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsVideoInterlaced", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetIsVideoInterlaced();
-
-            return returnValue;
+            return ocx.GetIsVideoInterlaced();
         }
 
         public virtual bool GetIsWDMVideoDriver()
@@ -865,9 +783,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetIsWDMVideoDriver", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetIsWDMVideoDriver();
-
-            return returnValue;
+            return ocx.GetIsWDMVideoDriver();
         }
 
         /// <summary>
@@ -881,9 +797,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetLast_BurstFrameCapture_FileName", ActiveXInvokeKind.MethodInvoke);
             }
 
-            string returnValue = ocx.GetLast_BurstFrameCapture_FileName();
-
-            return returnValue;
+            return ocx.GetLast_BurstFrameCapture_FileName();
         }
 
         public virtual string GetLast_CaptureFrameTo_FileName()
@@ -893,9 +807,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetLast_CaptureFrameTo_FileName", ActiveXInvokeKind.MethodInvoke);
             }
 
-            string returnValue = ocx.GetLast_CaptureFrameTo_FileName();
-
-            return returnValue;
+            return ocx.GetLast_CaptureFrameTo_FileName();
         }
 
         public virtual string GetLast_Recording_FileName()
@@ -905,9 +817,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetLast_Recording_FileName", ActiveXInvokeKind.MethodInvoke);
             }
 
-            string returnValue = ocx.GetLast_Recording_FileName();
-
-            return returnValue;
+            return ocx.GetLast_Recording_FileName();
         }
 
         public virtual string GetLast_Clip_Played()
@@ -917,9 +827,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetLast_Clip_Played", ActiveXInvokeKind.MethodInvoke);
             }
 
-            string returnValue = ocx.GetLast_Clip_Played();
-
-            return returnValue;
+            return ocx.GetLast_Clip_Played();
         }
 
         public virtual double GetMotionDetector_GlobalMotionRatio()
@@ -929,12 +837,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetMotionDetector_GlobalMotionRatio", ActiveXInvokeKind.MethodInvoke);
             }
 
-            // The explicit cast fixes this member's return type as double. If the interface member
-            // already returns double the cast does nothing; a narrower numeric result is widened,
-            // so callers always receive a double here.
-            double returnValue = (double)ocx.GetMotionDetector_GlobalMotionRatio();
-
-            return returnValue;
+            return ocx.GetMotionDetector_GlobalMotionRatio();
         }
 
         public virtual int GetMotionDetector_GridXCount()
@@ -944,9 +847,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetMotionDetector_GridXCount", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.GetMotionDetector_GridXCount();
-
-            return returnValue;
+            return ocx.GetMotionDetector_GridXCount();
         }
 
         public virtual int GetMotionDetector_GridYCount()
@@ -956,9 +857,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetMotionDetector_GridYCount", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.GetMotionDetector_GridYCount();
-
-            return returnValue;
+            return ocx.GetMotionDetector_GridYCount();
         }
 
         public virtual bool GetMotionDetector_IsGridValid()
@@ -968,9 +867,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetMotionDetector_IsGridValid", ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = ocx.GetMotionDetector_IsGridValid();
-
-            return returnValue;
+            return ocx.GetMotionDetector_IsGridValid();
         }
 
         public virtual Vidgrab_NET.TxMpegStreamType GetMpegStreamType()
@@ -980,9 +877,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetMpegStreamType", ActiveXInvokeKind.MethodInvoke);
             }
 
-            Vidgrab_NET.TxMpegStreamType returnValue = ocx.GetMpegStreamType();
-
-            return returnValue;
+            return ocx.GetMpegStreamType();
         }
 
         public virtual string GetMultiplexerName()
@@ -992,9 +887,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetMultiplexerName", ActiveXInvokeKind.MethodInvoke);
             }
 
-            string returnValue = ocx.GetMultiplexerName();
-
-            return returnValue;
+            return ocx.GetMultiplexerName();
         }
 
         public virtual string GetMultiplexers()
@@ -1004,9 +897,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetMultiplexers", ActiveXInvokeKind.MethodInvoke);
             }
 
-            string returnValue = ocx.GetMultiplexers();
-
-            return returnValue;
+            return ocx.GetMultiplexers();
         }
 
         /// <summary>
@@ -1020,9 +911,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetMultiplexersCount", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.GetMultiplexersCount();
-
-            return returnValue;
+            return ocx.GetMultiplexersCount();
         }
 
         /// <summary>
@@ -1036,9 +925,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetPlaylistIndex", ActiveXInvokeKind.MethodInvoke);
             }
 
-            int returnValue = ocx.GetPlaylistIndex();
-
-            return returnValue;
+            return ocx.GetPlaylistIndex();
         }
 
         /// <summary>
@@ -1051,9 +938,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetPlayerDuration", ActiveXInvokeKind.MethodInvoke);
             }
 
-            double returnValue = (double)ocx.GetPlayerDuration();
-
-            return returnValue;
+            return ocx.GetPlayerDuration();
         }
 
         /// <summary>
@@ -1067,9 +952,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetPlayerFrameCount", ActiveXInvokeKind.MethodInvoke);
             }
 
-            double returnValue = (double)ocx.GetPlayerFrameCount();
-
-            return returnValue;
+            return ocx.GetPlayerFrameCount();
         }
 
         public virtual double GetPlayerFramePosition()
@@ -1079,9 +962,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetPlayerFramePosition", ActiveXInvokeKind.MethodInvoke);
             }
 
-            double returnValue = (double)ocx.GetPlayerFramePosition();
-
-            return returnValue;
+            return ocx.GetPlayerFramePosition();
         }
 
         public virtual double GetPlayerTimePosition()
@@ -1091,9 +972,7 @@ namespace AxVidgrab_NET
                 throw new InvalidActiveXStateException("GetPlayerTimePosition", ActiveXInvokeKind.MethodInvoke);
             }
 
-            double returnValue = (double)ocx.GetPlayerTimePosition();
-
-            return returnValue;
+            return ocx.GetPlayerTimePosition();
         }
     }
 }

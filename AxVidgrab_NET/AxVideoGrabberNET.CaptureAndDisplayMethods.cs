@@ -16,8 +16,7 @@ namespace AxVidgrab_NET {
                 // failed call has no side effect.
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ONVIF_SetBool", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ONVIF_SetBool(paramIdentifier, param2);
-            return retVal;
+            return this.ocx.ONVIF_SetBool(paramIdentifier, param2);
         }
         
         /// <summary>
@@ -28,8 +27,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ONVIF_SetDouble", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ONVIF_SetDouble(paramIdentifier, param2);
-            return retVal;
+            return this.ocx.ONVIF_SetDouble(paramIdentifier, param2);
         }
         
         /// <summary>
@@ -39,8 +37,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ONVIF_SetInt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ONVIF_SetInt(paramIdentifier, param2);
-            return retVal;
+            return this.ocx.ONVIF_SetInt(paramIdentifier, param2);
         }
         
         public virtual bool Cancel() {
@@ -48,16 +45,14 @@ namespace AxVidgrab_NET {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Cancel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returns the control's own bool. No state is kept in this wrapper between calls.
-            bool retVal = this.ocx.Cancel();
-            return retVal;
+            return this.ocx.Cancel();
         }
         
         public virtual bool CanProcessMessages() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CanProcessMessages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CanProcessMessages();
-            return retVal;
+            return this.ocx.CanProcessMessages();
         }
         
         /// <summary>
@@ -68,8 +63,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CaptureFrameTo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CaptureFrameTo(dest, fileName);
-            return retVal;
+            return this.ocx.CaptureFrameTo(dest, fileName);
         }
         
         /// <summary>
@@ -80,8 +74,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CaptureFrameSyncTo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CaptureFrameSyncTo(dest, fileName);
-            return retVal;
+            return this.ocx.CaptureFrameSyncTo(dest, fileName);
         }
         
         public virtual void ClearHeaderAttributes() {
@@ -119,8 +112,7 @@ namespace AxVidgrab_NET {
             // managed image and any later release of the handle belong to the caller. The nine
             // size and position arguments are forwarded unchanged, with no clipping or zero
             // checks.
-            int retVal = this.ocx.GetLastFrameAsHBITMAP(bufferIndex, withOverlays, srcLeftLocation, srcTopLocation, srcWidth, srcHeight, destWidth, destHeight, bitmapColorBitCount);
-            return retVal;
+            return this.ocx.GetLastFrameAsHBITMAP(bufferIndex, withOverlays, srcLeftLocation, srcTopLocation, srcWidth, srcHeight, destWidth, destHeight, bitmapColorBitCount);
         }
         
         /// <summary>
@@ -131,8 +123,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastFrameBitmapBits", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetLastFrameBitmapBits(bufferIndex, withOverlays, releaseFrame);
-            return retVal;
+            return this.ocx.GetLastFrameBitmapBits(bufferIndex, withOverlays, releaseFrame);
         }
         
         /// <summary>
@@ -148,35 +139,30 @@ namespace AxVidgrab_NET {
             // the five sizes is assigned, so callers must not read them after catching the
             // exception. On a normal return they hold whatever the control wrote, and the wrapper
             // does not check that line size times height matches the size.
-            int retVal = this.ocx.GetLastFrameBitmapBits2(bufferIndex, withOverlays, releaseFrame, out bitmapWidth, out bitmapHeight, out bitmapLineSize, out bitmapSize, out bitmapBitsPerPixel);
-            return retVal;
+            return this.ocx.GetLastFrameBitmapBits2(bufferIndex, withOverlays, releaseFrame, out bitmapWidth, out bitmapHeight, out bitmapLineSize, out bitmapSize, out bitmapBitsPerPixel);
         }
         
         public virtual int GetFrameBitmapInfo(Vidgrab_NET.TxFrameBitmapInfoType frameBitmapInfoType) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFrameBitmapInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetFrameBitmapInfo(frameBitmapInfoType);
-            return retVal;
+            return this.ocx.GetFrameBitmapInfo(frameBitmapInfoType);
         }
         
         public virtual bool CreatePreallocCapFile() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreatePreallocCapFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CreatePreallocCapFile();
-            return retVal;
+            return this.ocx.CreatePreallocCapFile();
         }
         
         public virtual double DVDInfo(string dVDRootDirectory, Vidgrab_NET.TxDVDInfoType dVDInfoType, int titleNumber) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DVDInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast to double only converts whatever numeric type the control's
-            // interface declares for this value. No range or rounding rule is applied here, so a
-            // title number the control rejects comes back as-is.
-            double retVal = ((double)(this.ocx.DVDInfo(dVDRootDirectory, dVDInfoType, titleNumber)));
-            return retVal;
+            // No range or rounding rule is applied here, so a title number the control rejects
+            // comes back as-is.
+            return this.ocx.DVDInfo(dVDRootDirectory, dVDInfoType, titleNumber);
         }
         
         /// <summary>
@@ -223,32 +209,28 @@ namespace AxVidgrab_NET {
             }
             // The transparent colour is a uint and the chroma-key colour an int. Both go through
             // without conversion or range checks.
-            bool retVal = this.ocx.DrawBitmapOverFrame(bitmapHandle, stretched, leftLocation, topLocation, bmWidth, bmHeight, transparent_Enabled, useTransparentColor, transparent_ColorValue, alphaBlend_Enabled, alphaBlend_Value, chromaKey, chromaKeyRGBColor, chromaKeyLeewayPercent);
-            return retVal;
+            return this.ocx.DrawBitmapOverFrame(bitmapHandle, stretched, leftLocation, topLocation, bmWidth, bmHeight, transparent_Enabled, useTransparentColor, transparent_ColorValue, alphaBlend_Enabled, alphaBlend_Value, chromaKey, chromaKeyRGBColor, chromaKeyLeewayPercent);
         }
         
         public virtual bool EnumerateWindows() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnumerateWindows", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.EnumerateWindows();
-            return retVal;
+            return this.ocx.EnumerateWindows();
         }
         
         public virtual bool EnableMultiplexedInput(int inputNumber, bool enable) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableMultiplexedInput", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.EnableMultiplexedInput(inputNumber, enable);
-            return retVal;
+            return this.ocx.EnableMultiplexedInput(inputNumber, enable);
         }
         
         public virtual bool EnableThreadMode() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableThreadMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.EnableThreadMode();
-            return retVal;
+            return this.ocx.EnableThreadMode();
         }
         
         public virtual void FastForwardPlayer() {
@@ -266,42 +248,36 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindIndexInListByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.FindIndexInListByName(list, searchedString, isSubString, ignoreCase);
-            return retVal;
+            return this.ocx.FindIndexInListByName(list, searchedString, isSubString, ignoreCase);
         }
         
         public virtual int GetLastAverageStreamValue(Vidgrab_NET.TxStreamType streamType) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastAverageStreamValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetLastAverageStreamValue(streamType);
-            return retVal;
+            return this.ocx.GetLastAverageStreamValue(streamType);
         }
         
         public virtual string GetAudioCodec() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioCodec", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetAudioCodec();
-            return retVal;
+            return this.ocx.GetAudioCodec();
         }
         
         public virtual double GetCameraExposure() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCameraExposure", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // As in DVDInfo, the cast only widens or restates the control's own return type. The
-            // exposure value is not scaled or checked on this side.
-            double retVal = ((double)(this.ocx.GetCameraExposure()));
-            return retVal;
+            // The exposure value is not scaled or checked on this side.
+            return this.ocx.GetCameraExposure();
         }
         
         public virtual string GetCameraExposureAsString() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCameraExposureAsString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCameraExposureAsString();
-            return retVal;
+            return this.ocx.GetCameraExposureAsString();
         }
         
         /// <summary>
@@ -312,160 +288,140 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayActive", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetDisplayActive(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayActive(displayIndex);
         }
         
         public virtual bool GetDisplayAlphaBlendEnabled(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayAlphaBlendEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetDisplayAlphaBlendEnabled(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayAlphaBlendEnabled(displayIndex);
         }
         
         public virtual int GetDisplayAlphaBlendValue(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayAlphaBlendValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetDisplayAlphaBlendValue(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayAlphaBlendValue(displayIndex);
         }
         
         public virtual bool GetDisplayAutoSize(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayAutoSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetDisplayAutoSize(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayAutoSize(displayIndex);
         }
         
         public virtual Vidgrab_NET.TxAspectRatio GetDisplayAspectRatio(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayAspectRatio", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            Vidgrab_NET.TxAspectRatio retVal = this.ocx.GetDisplayAspectRatio(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayAspectRatio(displayIndex);
         }
         
         public virtual bool GetDisplayEmbedded(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayEmbedded", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetDisplayEmbedded(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayEmbedded(displayIndex);
         }
         
         public virtual bool GetDisplayEmbedded_FitParent(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayEmbedded_FitParent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetDisplayEmbedded_FitParent(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayEmbedded_FitParent(displayIndex);
         }
         
         public virtual bool GetDisplayFullScreen(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayFullScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetDisplayFullScreen(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayFullScreen(displayIndex);
         }
         
         public virtual int GetDisplayHeight(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetDisplayHeight(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayHeight(displayIndex);
         }
         
         public virtual int GetDisplayLeft(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetDisplayLeft(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayLeft(displayIndex);
         }
         
         public virtual int GetDisplayMonitor(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayMonitor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetDisplayMonitor(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayMonitor(displayIndex);
         }
         
         public virtual bool GetDisplayMouseMovesWindow(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayMouseMovesWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetDisplayMouseMovesWindow(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayMouseMovesWindow(displayIndex);
         }
         
         public virtual int GetDisplayPanScanRatio(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayPanScanRatio", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetDisplayPanScanRatio(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayPanScanRatio(displayIndex);
         }
         
         public virtual bool GetDisplayStayOnTop(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayStayOnTop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetDisplayStayOnTop(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayStayOnTop(displayIndex);
         }
         
         public virtual int GetDisplayTop(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayTop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetDisplayTop(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayTop(displayIndex);
         }
         
         public virtual bool GetDisplayTransparentColorEnabled(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayTransparentColorEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetDisplayTransparentColorEnabled(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayTransparentColorEnabled(displayIndex);
         }
         
         public virtual int GetDisplayTransparentColorValue(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayTransparentColorValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetDisplayTransparentColorValue(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayTransparentColorValue(displayIndex);
         }
         
         public virtual int GetDisplayVideoHeight(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayVideoHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetDisplayVideoHeight(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayVideoHeight(displayIndex);
         }
         
         public virtual int GetDisplayVideoWidth(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayVideoWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetDisplayVideoWidth(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayVideoWidth(displayIndex);
         }
         
         public virtual bool GetDisplayVideoPortEnabled(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayVideoPortEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetDisplayVideoPortEnabled(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayVideoPortEnabled(displayIndex);
         }
         
         /// <summary>
@@ -476,24 +432,21 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayVideoWindowHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetDisplayVideoWindowHandle(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayVideoWindowHandle(displayIndex);
         }
         
         public virtual bool GetDisplayVisible(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetDisplayVisible(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayVisible(displayIndex);
         }
         
         public virtual int GetDisplayWidth(int displayIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDisplayWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetDisplayWidth(displayIndex);
-            return retVal;
+            return this.ocx.GetDisplayWidth(displayIndex);
         }
         
         /// <summary>
@@ -504,16 +457,14 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFrameInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetFrameInfo(frameId, frameInfoId);
-            return retVal;
+            return this.ocx.GetFrameInfo(frameId, frameInfoId);
         }
         
         public virtual string GetFrameInfoString(Vidgrab_NET.TxFrameInfoStringId frameInfoStringId) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFrameInfoString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetFrameInfoString(frameInfoStringId);
-            return retVal;
+            return this.ocx.GetFrameInfoString(frameInfoStringId);
         }
         
         /// <summary>
@@ -524,8 +475,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetItemNameFromList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetItemNameFromList(list, itemIndex);
-            return retVal;
+            return this.ocx.GetItemNameFromList(list, itemIndex);
         }
         
         /// <summary>
@@ -535,16 +485,14 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMiscDeviceControl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetMiscDeviceControl(miscDeviceControl, index);
-            return retVal;
+            return this.ocx.GetMiscDeviceControl(miscDeviceControl, index);
         }
         
         public virtual string GetLogString(Vidgrab_NET.TxLogType param1) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLogString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetLogString(param1);
-            return retVal;
+            return this.ocx.GetLogString(param1);
         }
         
         /// <summary>
@@ -555,32 +503,28 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNearestVideoWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetNearestVideoWidth(preferredVideoWidth, preferredVideoHeight);
-            return retVal;
+            return this.ocx.GetNearestVideoWidth(preferredVideoWidth, preferredVideoHeight);
         }
         
         public virtual int GetNearestVideoHeight(int preferredVideoWidth, int preferredVideoHeight) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNearestVideoHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetNearestVideoHeight(preferredVideoWidth, preferredVideoHeight);
-            return retVal;
+            return this.ocx.GetNearestVideoHeight(preferredVideoWidth, preferredVideoHeight);
         }
         
         public virtual int GetPlayerOpenProgressPercent() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPlayerOpenProgressPercent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetPlayerOpenProgressPercent();
-            return retVal;
+            return this.ocx.GetPlayerOpenProgressPercent();
         }
         
         public virtual string GetPlaylist() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPlaylist", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetPlaylist();
-            return retVal;
+            return this.ocx.GetPlaylist();
         }
         
         /// <summary>
@@ -594,24 +538,21 @@ namespace AxVidgrab_NET {
             // The coordinates are passed by ref, not out, so the caller must initialise both
             // variables before calling. Their values after the call come only from the control. A
             // false result is returned as-is and does not restore the caller's original numbers.
-            bool retVal = this.ocx.GetTranslatedCoordinates(displayIndex, nativeX, nativeY, ref translatedX, ref translatedY);
-            return retVal;
+            return this.ocx.GetTranslatedCoordinates(displayIndex, nativeX, nativeY, ref translatedX, ref translatedY);
         }
         
         public virtual int GetTVChannelInfo(Vidgrab_NET.TxTVChannelInfo param1) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTVChannelInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetTVChannelInfo(param1);
-            return retVal;
+            return this.ocx.GetTVChannelInfo(param1);
         }
         
         public virtual string GetVideoCodec() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoCodec", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVideoCodec();
-            return retVal;
+            return this.ocx.GetVideoCodec();
         }
         
         /// <summary>
@@ -622,24 +563,21 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoWidthFromIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetVideoWidthFromIndex(sizeIndex);
-            return retVal;
+            return this.ocx.GetVideoWidthFromIndex(sizeIndex);
         }
         
         public virtual int GetVideoHeightFromIndex(int sizeIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoHeightFromIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetVideoHeightFromIndex(sizeIndex);
-            return retVal;
+            return this.ocx.GetVideoHeightFromIndex(sizeIndex);
         }
         
         public virtual string GetVideoDevicesId() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoDevicesId", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVideoDevicesId();
-            return retVal;
+            return this.ocx.GetVideoDevicesId();
         }
         
         /// <summary>
@@ -650,16 +588,14 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoDevicesCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetVideoDevicesCount();
-            return retVal;
+            return this.ocx.GetVideoDevicesCount();
         }
         
         public virtual string GetVideoFormats() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoFormats", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVideoFormats();
-            return retVal;
+            return this.ocx.GetVideoFormats();
         }
         
         /// <summary>
@@ -669,16 +605,14 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoFormatsCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetVideoFormatsCount();
-            return retVal;
+            return this.ocx.GetVideoFormatsCount();
         }
         
         public virtual string GetVideoInputs() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoInputs", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVideoInputs();
-            return retVal;
+            return this.ocx.GetVideoInputs();
         }
         
         /// <summary>
@@ -688,24 +622,21 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoInputsCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetVideoInputsCount();
-            return retVal;
+            return this.ocx.GetVideoInputsCount();
         }
         
         public virtual string GetVideoDeviceName() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoDeviceName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVideoDeviceName();
-            return retVal;
+            return this.ocx.GetVideoDeviceName();
         }
         
         public virtual string GetVideoSizes() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoSizes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVideoSizes();
-            return retVal;
+            return this.ocx.GetVideoSizes();
         }
         
         /// <summary>
@@ -715,40 +646,35 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoSizesCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetVideoSizesCount();
-            return retVal;
+            return this.ocx.GetVideoSizesCount();
         }
         
         public virtual int GetVideoHeight() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetVideoHeight();
-            return retVal;
+            return this.ocx.GetVideoHeight();
         }
         
         public virtual int GetVideoHeight_PreferredAspectRatio() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoHeight_PreferredAspectRatio", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetVideoHeight_PreferredAspectRatio();
-            return retVal;
+            return this.ocx.GetVideoHeight_PreferredAspectRatio();
         }
         
         public virtual int GetVideoWidth() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetVideoWidth();
-            return retVal;
+            return this.ocx.GetVideoWidth();
         }
         
         public virtual int GetVideoWidth_PreferredAspectRatio() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoWidth_PreferredAspectRatio", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetVideoWidth_PreferredAspectRatio();
-            return retVal;
+            return this.ocx.GetVideoWidth_PreferredAspectRatio();
         }
     }
 }

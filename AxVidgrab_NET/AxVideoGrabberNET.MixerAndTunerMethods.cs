@@ -32,9 +32,8 @@ namespace AxVidgrab_NET
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MonitorBounds", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The bool result passes through unchanged. The bounds are not checked against the
-            // result, so callers should test retVal before using them.
-            bool retVal = this.ocx.MonitorBounds(monitorNumber, out leftBound, out topBound, out rightBound, out bottomBound);
-            return retVal;
+            // result, so callers should test it before using them.
+            return this.ocx.MonitorBounds(monitorNumber, out leftBound, out topBound, out rightBound, out bottomBound);
         }
         
         /// <summary>
@@ -47,8 +46,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Monitor_Primary_Index", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Monitor_Primary_Index();
-            return retVal;
+            return this.ocx.Monitor_Primary_Index();
         }
         
         /// <summary>
@@ -76,8 +74,7 @@ namespace AxVidgrab_NET
             }
             // The int result is returned as is. This wrapper does not say whether it is an id or a
             // status.
-            int retVal = this.ocx.Mixer_AddToMixer(sourceUniqueID, sourceVideoInput, mosaicLine, mosaicColumn, alternatedGroup, alternatedTimeIntervalInMs, replacePreviouslyAdded, canEraseBackground);
-            return retVal;
+            return this.ocx.Mixer_AddToMixer(sourceUniqueID, sourceVideoInput, mosaicLine, mosaicColumn, alternatedGroup, alternatedTimeIntervalInMs, replacePreviouslyAdded, canEraseBackground);
         }
         
         public virtual int Mixer_AddAudioToMixer(int sourceUniqueID)
@@ -86,8 +83,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Mixer_AddAudioToMixer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Mixer_AddAudioToMixer(sourceUniqueID);
-            return retVal;
+            return this.ocx.Mixer_AddAudioToMixer(sourceUniqueID);
         }
         
         public virtual bool Mixer_AudioActivation(int id, bool activate)
@@ -96,8 +92,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Mixer_AudioActivation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Mixer_AudioActivation(id, activate);
-            return retVal;
+            return this.ocx.Mixer_AudioActivation(id, activate);
         }
         
         public virtual bool Mixer_RemoveAudioFromMixer(int id)
@@ -106,8 +101,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Mixer_RemoveAudioFromMixer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Mixer_RemoveAudioFromMixer(id);
-            return retVal;
+            return this.ocx.Mixer_RemoveAudioFromMixer(id);
         }
         
         /// <summary>
@@ -120,8 +114,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Mixer_SetupPIPFromSource", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Mixer_SetupPIPFromSource(sourceUniqueID, source_Left, source_Top, source_Width, source_Height, activatePIP, pIP_Left, pIP_Top, pIP_Width, pIP_Height, moveToTop);
-            return retVal;
+            return this.ocx.Mixer_SetupPIPFromSource(sourceUniqueID, source_Left, source_Top, source_Width, source_Height, activatePIP, pIP_Left, pIP_Top, pIP_Width, pIP_Height, moveToTop);
         }
         
         public virtual bool Mixer_Activation(int id, bool activate)
@@ -130,8 +123,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Mixer_Activation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Mixer_Activation(id, activate);
-            return retVal;
+            return this.ocx.Mixer_Activation(id, activate);
         }
         
         public virtual bool Mixer_RemoveFromMixer(int id)
@@ -140,8 +132,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Mixer_RemoveFromMixer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Mixer_RemoveFromMixer(id);
-            return retVal;
+            return this.ocx.Mixer_RemoveFromMixer(id);
         }
         
         /// <summary>
@@ -154,8 +145,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Mixer_SetOverlayAttributes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Mixer_SetOverlayAttributes(id, transparent_Enabled, useTransparentColor, transparent_ColorValue, alphaBlend_Enabled, alphaBlend_Value, chromaKey_Enabled, chromaKeyRGBColor, chromaKeyLeewayPercent, rotationAngle);
-            return retVal;
+            return this.ocx.Mixer_SetOverlayAttributes(id, transparent_Enabled, useTransparentColor, transparent_ColorValue, alphaBlend_Enabled, alphaBlend_Value, chromaKey_Enabled, chromaKeyRGBColor, chromaKeyLeewayPercent, rotationAngle);
         }
         
         /// <summary>
@@ -168,8 +158,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MPEGProgramSetting", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MPEGProgramSetting(mPEGProgramSettingValue, param2);
-            return retVal;
+            return this.ocx.MPEGProgramSetting(mPEGProgramSettingValue, param2);
         }
         
         /// <summary>
@@ -181,8 +170,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveCompressorSettingsToDataString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.SaveCompressorSettingsToDataString(isVideoCompressor, compressorIndex);
-            return retVal;
+            return this.ocx.SaveCompressorSettingsToDataString(isVideoCompressor, compressorIndex);
         }
         
         /// <summary>
@@ -194,8 +182,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveCompressorSettingsToTextFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SaveCompressorSettingsToTextFile(isVideoCompressor, compressorIndex, fileName);
-            return retVal;
+            return this.ocx.SaveCompressorSettingsToTextFile(isVideoCompressor, compressorIndex, fileName);
         }
         
         /// <summary>
@@ -220,8 +207,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCameraControl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCameraControl(setting, setAuto, setDefault, setValue);
-            return retVal;
+            return this.ocx.SetCameraControl(setting, setAuto, setDefault, setValue);
         }
         
         /// <summary>
@@ -267,8 +253,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVideoCompressionDefaults", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetVideoCompressionDefaults();
-            return retVal;
+            return this.ocx.SetVideoCompressionDefaults();
         }
         
         /// <summary>
@@ -281,8 +266,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVideoCompressionSettings", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetVideoCompressionSettings(dataRate, keyFrameRate, pFramesPerKeyFrame, windowSize, quality);
-            return retVal;
+            return this.ocx.SetVideoCompressionSettings(dataRate, keyFrameRate, pFramesPerKeyFrame, windowSize, quality);
         }
         
         /// <summary>
@@ -295,8 +279,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVideoControlMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetVideoControlMode(flipHorizontal, flipVertical, externalTriggerEnable, trigger);
-            return retVal;
+            return this.ocx.SetVideoControlMode(flipHorizontal, flipVertical, externalTriggerEnable, trigger);
         }
         
         /// <summary>
@@ -308,8 +291,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVideoControlMode2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetVideoControlMode2(mode, param2);
-            return retVal;
+            return this.ocx.SetVideoControlMode2(mode, param2);
         }
         
         /// <summary>
@@ -321,8 +303,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVideoQuality", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetVideoQuality(setting, setAuto, setDefault, setValue);
-            return retVal;
+            return this.ocx.SetVideoQuality(setting, setAuto, setDefault, setValue);
         }
         
         /// <summary>
@@ -335,8 +316,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVMR9ImageAdjustmentValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetVMR9ImageAdjustmentValue(mainDisplay, vMR9ControlSetting, param3, fixRange);
-            return retVal;
+            return this.ocx.SetVMR9ImageAdjustmentValue(mainDisplay, vMR9ControlSetting, param3, fixRange);
         }
         
         /// <summary>
@@ -349,8 +329,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ShowDialog(dialog);
-            return retVal;
+            return this.ocx.ShowDialog(dialog);
         }
         
         public virtual void ShowDebugWindow()
@@ -368,8 +347,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PausePreview", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.PausePreview();
-            return retVal;
+            return this.ocx.PausePreview();
         }
         
         /// <summary>
@@ -384,8 +362,7 @@ namespace AxVidgrab_NET
             }
             // The int result comes straight from the control and is not read here, so any meaning
             // of its values belongs to the control.
-            int retVal = this.ocx.PointGreyConfig(configType, ref pGRActionValue, ulRegister, ulMode, ulLeft, ulTop, ulWidth, ulHeight, ulPercentage, ulFormat);
-            return retVal;
+            return this.ocx.PointGreyConfig(configType, ref pGRActionValue, ulRegister, ulMode, ulLeft, ulTop, ulWidth, ulHeight, ulPercentage, ulFormat);
         }
         
         public virtual bool ResetPreview()
@@ -394,8 +371,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ResetPreview", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ResetPreview();
-            return retVal;
+            return this.ocx.ResetPreview();
         }
         
         public virtual bool ResumePreview()
@@ -404,8 +380,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ResumePreview", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ResumePreview();
-            return retVal;
+            return this.ocx.ResumePreview();
         }
         
         /// <summary>
@@ -418,8 +393,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RecordToNewFileNow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.RecordToNewFileNow(newRecordingFileName, resetStreamTime);
-            return retVal;
+            return this.ocx.RecordToNewFileNow(newRecordingFileName, resetStreamTime);
         }
         
         /// <summary>
@@ -449,8 +423,7 @@ namespace AxVidgrab_NET
             }
             // endOfData goes through unchanged. The wrapper keeps no state of its own between
             // calls.
-            bool retVal = this.ocx.SendImageToVideoFromBitmaps(imageFilePath, bitmapHandle, canFreeBitmapHandle, endOfData);
-            return retVal;
+            return this.ocx.SendImageToVideoFromBitmaps(imageFilePath, bitmapHandle, canFreeBitmapHandle, endOfData);
         }
         
         /// <summary>
@@ -463,8 +436,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SendImageToVideoFromBitmaps2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SendImageToVideoFromBitmaps2(pBtmapInfo, pBitmapBits, endOfData);
-            return retVal;
+            return this.ocx.SendImageToVideoFromBitmaps2(pBtmapInfo, pBitmapBits, endOfData);
         }
         
         /// <summary>
@@ -520,8 +492,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StopReencoding", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.StopReencoding();
-            return retVal;
+            return this.ocx.StopReencoding();
         }
         
         /// <summary>
@@ -535,8 +506,7 @@ namespace AxVidgrab_NET
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TextOverlay_CreateCustomFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returns the control's bool result unchanged.
-            bool retVal = this.ocx.TextOverlay_CreateCustomFont(index, fHeight, fWidth, fEscapement, fOrientation, fWeight, fItalic, fUnderline, fStrikeOut, fCharSet, fOutputPrecision, fClipPrecision, fQuality, fPitchAndFamily, fontFacename);
-            return retVal;
+            return this.ocx.TextOverlay_CreateCustomFont(index, fHeight, fWidth, fEscapement, fOrientation, fWeight, fItalic, fUnderline, fStrikeOut, fCharSet, fOutputPrecision, fClipPrecision, fQuality, fPitchAndFamily, fontFacename);
         }
         
         /// <summary>
@@ -549,8 +519,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ThirdPartyFilter_AddToList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ThirdPartyFilter_AddToList(location, gUIDString, optionalDLLFilePath, filterName, enable, canSaveFilterState);
-            return retVal;
+            return this.ocx.ThirdPartyFilter_AddToList(location, gUIDString, optionalDLLFilePath, filterName, enable, canSaveFilterState);
         }
         
         /// <summary>
@@ -562,8 +531,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ThirdPartyFilter_ClearList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ThirdPartyFilter_ClearList();
-            return retVal;
+            return this.ocx.ThirdPartyFilter_ClearList();
         }
         
         /// <summary>
@@ -575,8 +543,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ThirdPartyFilter_Enable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ThirdPartyFilter_Enable(location, gUIDString, enable);
-            return retVal;
+            return this.ocx.ThirdPartyFilter_Enable(location, gUIDString, enable);
         }
         
         /// <summary>
@@ -588,8 +555,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ThirdPartyFilter_RemoveFromList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ThirdPartyFilter_RemoveFromList(location, gUIDString);
-            return retVal;
+            return this.ocx.ThirdPartyFilter_RemoveFromList(location, gUIDString);
         }
         
         /// <summary>
@@ -601,8 +567,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ThirdPartyFilter_ShowDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ThirdPartyFilter_ShowDialog(location, gUIDString);
-            return retVal;
+            return this.ocx.ThirdPartyFilter_ShowDialog(location, gUIDString);
         }
         
         /// <summary>
@@ -616,8 +581,7 @@ namespace AxVidgrab_NET
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TVGetMinMaxChannels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result is returned without checking, and the channel pair is not validated here.
-            bool retVal = this.ocx.TVGetMinMaxChannels(ref minChannel, ref maxChannel);
-            return retVal;
+            return this.ocx.TVGetMinMaxChannels(ref minChannel, ref maxChannel);
         }
         
         public virtual bool TVClearFrequencyOverrides()
@@ -626,8 +590,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TVClearFrequencyOverrides", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.TVClearFrequencyOverrides();
-            return retVal;
+            return this.ocx.TVClearFrequencyOverrides();
         }
         
         /// <summary>
@@ -640,8 +603,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TVSetChannelFrequencyOverride", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.TVSetChannelFrequencyOverride(tVChannel, frequencyInHz);
-            return retVal;
+            return this.ocx.TVSetChannelFrequencyOverride(tVChannel, frequencyInHz);
         }
         
         public virtual bool TVStartAutoScan()
@@ -650,8 +612,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TVStartAutoScan", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.TVStartAutoScan();
-            return retVal;
+            return this.ocx.TVStartAutoScan();
         }
         
         /// <summary>
@@ -664,8 +625,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TVStartAutoScanChannels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.TVStartAutoScanChannels(minChannel, maxChannel, interval_ms);
-            return retVal;
+            return this.ocx.TVStartAutoScanChannels(minChannel, maxChannel, interval_ms);
         }
         
         public virtual bool TVStopAutoScan()
@@ -674,8 +634,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TVStopAutoScan", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.TVStopAutoScan();
-            return retVal;
+            return this.ocx.TVStopAutoScan();
         }
         
         public virtual void UpdateTrackbarBounds()
@@ -711,8 +670,7 @@ namespace AxVidgrab_NET
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VDECGetHorizontalLocked", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // plLocked is whatever the control writes, and the bool result is not checked here.
-            bool retVal = this.ocx.VDECGetHorizontalLocked(out plLocked);
-            return retVal;
+            return this.ocx.VDECGetHorizontalLocked(out plLocked);
         }
         
         /// <summary>
@@ -725,8 +683,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VDECGetNumberOfLines", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.VDECGetNumberOfLines(out plNumberOfLines);
-            return retVal;
+            return this.ocx.VDECGetNumberOfLines(out plNumberOfLines);
         }
         
         /// <summary>
@@ -739,8 +696,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VDECGetOutputEnable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.VDECGetOutputEnable(out plOutputEnable);
-            return retVal;
+            return this.ocx.VDECGetOutputEnable(out plOutputEnable);
         }
         
         /// <summary>
@@ -752,8 +708,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VDECGetVCRHorizontalLocking", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.VDECGetVCRHorizontalLocking(out plVCRHorizontalLocking);
-            return retVal;
+            return this.ocx.VDECGetVCRHorizontalLocking(out plVCRHorizontalLocking);
         }
         
         /// <summary>
@@ -766,8 +721,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VDECPutTVFormat", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.VDECPutTVFormat(lAnalogVideoStandard);
-            return retVal;
+            return this.ocx.VDECPutTVFormat(lAnalogVideoStandard);
         }
         
         /// <summary>
@@ -779,8 +733,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VDECPutOutputEnable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.VDECPutOutputEnable(lOutputEnable);
-            return retVal;
+            return this.ocx.VDECPutOutputEnable(lOutputEnable);
         }
         
         /// <summary>
@@ -792,8 +745,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VDECPutVCRHorizontalLocking", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.VDECPutVCRHorizontalLocking(lVCRHorizontalLocking);
-            return retVal;
+            return this.ocx.VDECPutVCRHorizontalLocking(lVCRHorizontalLocking);
         }
         
         public virtual bool VideoFromImages_CreateSetOfBitmaps()
@@ -802,8 +754,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoFromImages_CreateSetOfBitmaps", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.VideoFromImages_CreateSetOfBitmaps();
-            return retVal;
+            return this.ocx.VideoFromImages_CreateSetOfBitmaps();
         }
         
         /// <summary>
@@ -816,8 +767,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoQualityValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.VideoQualityValue(setting);
-            return retVal;
+            return this.ocx.VideoQualityValue(setting);
         }
         
         /// <summary>
@@ -829,8 +779,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoQualityAuto", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.VideoQualityAuto(setting);
-            return retVal;
+            return this.ocx.VideoQualityAuto(setting);
         }
         
         /// <summary>
@@ -842,8 +791,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoQualityDefault", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.VideoQualityDefault(setting);
-            return retVal;
+            return this.ocx.VideoQualityDefault(setting);
         }
         
         /// <summary>
@@ -856,8 +804,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoQualityMin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.VideoQualityMin(setting);
-            return retVal;
+            return this.ocx.VideoQualityMin(setting);
         }
         
         /// <summary>
@@ -869,8 +816,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoQualityMax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.VideoQualityMax(setting);
-            return retVal;
+            return this.ocx.VideoQualityMax(setting);
         }
         
         /// <summary>
@@ -882,8 +828,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoQualityStep", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.VideoQualityStep(setting);
-            return retVal;
+            return this.ocx.VideoQualityStep(setting);
         }
         
         /// <summary>
@@ -896,8 +841,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WriteScriptCommand", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.WriteScriptCommand(scriptType, scriptArgument);
-            return retVal;
+            return this.ocx.WriteScriptCommand(scriptType, scriptArgument);
         }
     }
 }

@@ -44,8 +44,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartSynchronized", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.StartSynchronized();
-            return retVal;
+            return this.ocx.StartSynchronized();
         }
 
         /// <summary>
@@ -56,8 +55,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoCompressorIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.VideoCompressorIndex(param1);
-            return retVal;
+            return this.ocx.VideoCompressorIndex(param1);
         }
 
         /// <summary>
@@ -67,8 +65,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoDeviceIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.VideoDeviceIndex(param1);
-            return retVal;
+            return this.ocx.VideoDeviceIndex(param1);
         }
 
         /// <summary>
@@ -78,8 +75,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoFormatIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.VideoFormatIndex(param1);
-            return retVal;
+            return this.ocx.VideoFormatIndex(param1);
         }
 
         /// <summary>
@@ -89,8 +85,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoInputIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.VideoInputIndex(param1);
-            return retVal;
+            return this.ocx.VideoInputIndex(param1);
         }
 
         /// <summary>
@@ -100,8 +95,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoSizeIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.VideoSizeIndex(param1);
-            return retVal;
+            return this.ocx.VideoSizeIndex(param1);
         }
 
         /// <summary>
@@ -111,8 +105,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VideoSubtypeIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.VideoSubtypeIndex(param1);
-            return retVal;
+            return this.ocx.VideoSubtypeIndex(param1);
         }
 
         /// <summary>
@@ -122,8 +115,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SendDVCommand", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SendDVCommand(dVCommand);
-            return retVal;
+            return this.ocx.SendDVCommand(dVCommand);
         }
 
         /// <summary>
@@ -133,16 +125,14 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SendIPCameraCommand", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SendIPCameraCommand(iPCameraCommand);
-            return retVal;
+            return this.ocx.SendIPCameraCommand(iPCameraCommand);
         }
 
         public virtual Vidgrab_NET.TxVuMeter GetVuMeter_Enabled(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVuMeter_Enabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            Vidgrab_NET.TxVuMeter retVal = this.ocx.GetVuMeter_Enabled(index);
-            return retVal;
+            return this.ocx.GetVuMeter_Enabled(index);
         }
 
         /// <summary>
@@ -164,8 +154,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVMR9ImageAdjustmentBounds", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetVMR9ImageAdjustmentBounds(mainDisplay, vMR9ControlSetting, out minValue, out maxValue, out stepSize, out defaultValue, out currentValue);
-            return retVal;
+            return this.ocx.GetVMR9ImageAdjustmentBounds(mainDisplay, vMR9ControlSetting, out minValue, out maxValue, out stepSize, out defaultValue, out currentValue);
         }
 
         /// <summary>
@@ -176,8 +165,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoSizeFromIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetVideoSizeFromIndex(sizeIndex, out _VideoWidth, out _VideoHeight);
-            return retVal;
+            return this.ocx.GetVideoSizeFromIndex(sizeIndex, out _VideoWidth, out _VideoHeight);
         }
 
         /// <summary>
@@ -188,8 +176,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AVIDuration", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AVIDuration(aVIFile, out duration, out frameCount);
-            return retVal;
+            return this.ocx.AVIDuration(aVIFile, out duration, out frameCount);
         }
 
         /// <summary>
@@ -200,8 +187,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AVIInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AVIInfo(aVIFile, out duration, out frameCount, out _VideoWidth, out _VideoHeight, out videoFrameRateFps, out avgBitRate, out audioChannels, out audioSamplesPerSec, out audioBitsPerSample, out videoCodec, out audioCodec);
-            return retVal;
+            return this.ocx.AVIInfo(aVIFile, out duration, out frameCount, out _VideoWidth, out _VideoHeight, out videoFrameRateFps, out avgBitRate, out audioChannels, out audioSamplesPerSec, out audioBitsPerSample, out videoCodec, out audioCodec);
         }
 
         /// <summary>
@@ -212,8 +198,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoCompressionSettings", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetVideoCompressionSettings(out dataRate, out keyFrameRate, out pFramesPerKeyFrame, out windowSize, out quality, out canQuality, out canCrunch, out canKeyFrame, out canBFrame, out canWindow);
-            return retVal;
+            return this.ocx.GetVideoCompressionSettings(out dataRate, out keyFrameRate, out pFramesPerKeyFrame, out windowSize, out quality, out canQuality, out canCrunch, out canKeyFrame, out canBFrame, out canWindow);
         }
 
         /// <summary>
@@ -224,8 +209,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoControlMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetVideoControlMode(mode);
-            return retVal;
+            return this.ocx.GetVideoControlMode(mode);
         }
 
         /// <summary>
@@ -235,18 +219,14 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRGBPixelAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetRGBPixelAt(x, y);
-            return retVal;
+            return this.ocx.GetRGBPixelAt(x, y);
         }
 
         public virtual double GetPixelsDistance(int x1, int y1, int x2, int y2) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPixelsDistance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit double cast widens whatever numeric type the control returns. Callers
-            // therefore always get a double, whatever the interop signature declares.
-            double retVal = ((double)(this.ocx.GetPixelsDistance(x1, y1, x2, y2)));
-            return retVal;
+            return this.ocx.GetPixelsDistance(x1, y1, x2, y2);
         }
 
         /// <summary>
@@ -257,64 +237,56 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVUMeterSetting", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retVal = this.ocx.GetVUMeterSetting(channelIndex, vUMeterSetting);
-            return retVal;
+            return this.ocx.GetVUMeterSetting(channelIndex, vUMeterSetting);
         }
 
         public virtual Vidgrab_NET.TxGraphState GraphState() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GraphState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            Vidgrab_NET.TxGraphState retVal = this.ocx.GraphState();
-            return retVal;
+            return this.ocx.GraphState();
         }
 
         public virtual bool IsAudioDeviceConnected(int deviceIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAudioDeviceConnected", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsAudioDeviceConnected(deviceIndex);
-            return retVal;
+            return this.ocx.IsAudioDeviceConnected(deviceIndex);
         }
 
         public virtual bool IsAudioDeviceASoundCard(int deviceIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAudioDeviceASoundCard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsAudioDeviceASoundCard(deviceIndex);
-            return retVal;
+            return this.ocx.IsAudioDeviceASoundCard(deviceIndex);
         }
 
         public virtual bool IsAudioRendererConnected(int rendererIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAudioRendererConnected", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsAudioRendererConnected(rendererIndex);
-            return retVal;
+            return this.ocx.IsAudioRendererConnected(rendererIndex);
         }
 
         public virtual bool IsCameraControlSettingAvailable(Vidgrab_NET.TxCameraControl setting) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsCameraControlSettingAvailable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsCameraControlSettingAvailable(setting);
-            return retVal;
+            return this.ocx.IsCameraControlSettingAvailable(setting);
         }
 
         public virtual bool IsDialogAvailable(Vidgrab_NET.TxDialog dialog) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsDialogAvailable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsDialogAvailable(dialog);
-            return retVal;
+            return this.ocx.IsDialogAvailable(dialog);
         }
 
         public virtual bool IsDirectX8OrHigherInstalled() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsDirectX8OrHigherInstalled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsDirectX8OrHigherInstalled();
-            return retVal;
+            return this.ocx.IsDirectX8OrHigherInstalled();
         }
 
         /// <summary>
@@ -325,48 +297,42 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsServerResponding", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsServerResponding(uRL, timeout_Seconds);
-            return retVal;
+            return this.ocx.IsServerResponding(uRL, timeout_Seconds);
         }
 
         public virtual bool IsPlaylistActive() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPlaylistActive", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsPlaylistActive();
-            return retVal;
+            return this.ocx.IsPlaylistActive();
         }
 
         public virtual bool IsVideoQualitySettingAvailable(Vidgrab_NET.TxVideoQuality setting) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsVideoQualitySettingAvailable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsVideoQualitySettingAvailable(setting);
-            return retVal;
+            return this.ocx.IsVideoQualitySettingAvailable(setting);
         }
 
         public virtual bool IsVideoControlModeAvailable(Vidgrab_NET.TxVideoControl mode) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsVideoControlModeAvailable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsVideoControlModeAvailable(mode);
-            return retVal;
+            return this.ocx.IsVideoControlModeAvailable(mode);
         }
 
         public virtual bool IsVMR9ImageAdjustmentAvailable(bool mainDisplay) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsVMR9ImageAdjustmentAvailable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsVMR9ImageAdjustmentAvailable(mainDisplay);
-            return retVal;
+            return this.ocx.IsVMR9ImageAdjustmentAvailable(mainDisplay);
         }
 
         public virtual bool IsVideoDeviceConnected(int deviceIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsVideoDeviceConnected", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsVideoDeviceConnected(deviceIndex);
-            return retVal;
+            return this.ocx.IsVideoDeviceConnected(deviceIndex);
         }
 
         /// <summary>
@@ -377,16 +343,14 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsVideoSignalDetected", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsVideoSignalDetected(detectConnexantBlueScreen, detectCustomRGB, customR, customG, customB, useAsMaxValues);
-            return retVal;
+            return this.ocx.IsVideoSignalDetected(detectConnexantBlueScreen, detectCustomRGB, customR, customG, customB, useAsMaxValues);
         }
 
         public virtual bool IsDVDevice(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsDVDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsDVDevice(index);
-            return retVal;
+            return this.ocx.IsDVDevice(index);
         }
 
         /// <summary>
@@ -397,8 +361,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadCompressorSettingsFromDataString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.LoadCompressorSettingsFromDataString(isVideoCompressor, compressorIndex, dataString);
-            return retVal;
+            return this.ocx.LoadCompressorSettingsFromDataString(isVideoCompressor, compressorIndex, dataString);
         }
 
         /// <summary>
@@ -408,8 +371,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadCompressorSettingsFromTextFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.LoadCompressorSettingsFromTextFile(isVideoCompressor, compressorIndex, fileName);
-            return retVal;
+            return this.ocx.LoadCompressorSettingsFromTextFile(isVideoCompressor, compressorIndex, fileName);
         }
 
         /// <summary>
@@ -419,8 +381,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableMultipurposeEncoder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.EnableMultipurposeEncoder(multipurposeEncoderType, enable);
-            return retVal;
+            return this.ocx.EnableMultipurposeEncoder(multipurposeEncoderType, enable);
         }
 
         /// <summary>
@@ -431,16 +392,14 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetMultipurposeEncoderSettings", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetMultipurposeEncoderSettings(multipurposeEncoderType, settings);
-            return retVal;
+            return this.ocx.SetMultipurposeEncoderSettings(multipurposeEncoderType, settings);
         }
 
         public virtual string GetMultipurposeEncoderSettings(Vidgrab_NET.TxMultipurposeEncoderInstance multipurposeEncoderType) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMultipurposeEncoderSettings", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetMultipurposeEncoderSettings(multipurposeEncoderType);
-            return retVal;
+            return this.ocx.GetMultipurposeEncoderSettings(multipurposeEncoderType);
         }
 
         public virtual void SetAudioRendererAdditional(int value) {
@@ -467,16 +426,14 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MixAudioSamples", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MixAudioSamples(pSampleBuffer, sampleBufferSize, sampleDataLength, sampleFormatType, pFormat, sampleStartTime, sampleStopTime);
-            return retVal;
+            return this.ocx.MixAudioSamples(pSampleBuffer, sampleBufferSize, sampleDataLength, sampleFormatType, pFormat, sampleStartTime, sampleStopTime);
         }
 
         public virtual int MonitorsCount() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MonitorsCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MonitorsCount();
-            return retVal;
+            return this.ocx.MonitorsCount();
         }
 
         public virtual double MotionDetector_CellMotionRatio(int x, int y) {
@@ -484,40 +441,35 @@ namespace AxVidgrab_NET {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_CellMotionRatio", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Same widening as GetPixelsDistance, so the ratio always comes back as a double.
-            double retVal = ((double)(this.ocx.MotionDetector_CellMotionRatio(x, y)));
-            return retVal;
+            return this.ocx.MotionDetector_CellMotionRatio(x, y);
         }
 
         public virtual int MotionDetector_CellColorIntensity(Vidgrab_NET.TxRGBSelector rGBSelector, int x, int y) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_CellColorIntensity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MotionDetector_CellColorIntensity(rGBSelector, x, y);
-            return retVal;
+            return this.ocx.MotionDetector_CellColorIntensity(rGBSelector, x, y);
         }
 
         public virtual string MotionDetector_Get2DTextGrid() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_Get2DTextGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.MotionDetector_Get2DTextGrid();
-            return retVal;
+            return this.ocx.MotionDetector_Get2DTextGrid();
         }
 
         public virtual string MotionDetector_Get2DTextMotion() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_Get2DTextMotion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.MotionDetector_Get2DTextMotion();
-            return retVal;
+            return this.ocx.MotionDetector_Get2DTextMotion();
         }
 
         public virtual int MotionDetector_GlobalColorIntensity(Vidgrab_NET.TxRGBSelector rGBSelector) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_GlobalColorIntensity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MotionDetector_GlobalColorIntensity(rGBSelector);
-            return retVal;
+            return this.ocx.MotionDetector_GlobalColorIntensity(rGBSelector);
         }
 
         /// <summary>
@@ -528,8 +480,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_GetCellLocation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MotionDetector_GetCellLocation(x, y, ref xLocation, ref yLocation);
-            return retVal;
+            return this.ocx.MotionDetector_GetCellLocation(x, y, ref xLocation, ref yLocation);
         }
 
         /// <summary>
@@ -540,8 +491,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_GetCellSensitivity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MotionDetector_GetCellSensitivity(x, y, ref param3);
-            return retVal;
+            return this.ocx.MotionDetector_GetCellSensitivity(x, y, ref param3);
         }
 
         /// <summary>
@@ -552,16 +502,14 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_GetCellSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MotionDetector_GetCellSize(ref xSize, ref ySize);
-            return retVal;
+            return this.ocx.MotionDetector_GetCellSize(ref xSize, ref ySize);
         }
 
         public virtual bool MotionDetector_SetCellSensitivity(int x, int y, int param3) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_SetCellSensitivity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MotionDetector_SetCellSensitivity(x, y, param3);
-            return retVal;
+            return this.ocx.MotionDetector_SetCellSensitivity(x, y, param3);
         }
 
         /// <summary>
@@ -622,8 +570,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MotionDetector_UseThisReferenceSample", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MotionDetector_UseThisReferenceSample(bitmap_, bMPFile, jPEGFile);
-            return retVal;
+            return this.ocx.MotionDetector_UseThisReferenceSample(bitmap_, bMPFile, jPEGFile);
         }
 
         /// <summary>
@@ -633,8 +580,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MultiplexerIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MultiplexerIndex(param1);
-            return retVal;
+            return this.ocx.MultiplexerIndex(param1);
         }
 
         /// <summary>
@@ -645,16 +591,14 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MultipurposeEncoder_ReindexClip", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MultipurposeEncoder_ReindexClip(currentFileName, newFileName);
-            return retVal;
+            return this.ocx.MultipurposeEncoder_ReindexClip(currentFileName, newFileName);
         }
 
         public virtual string MultipurposeEncoder_GetLastLog(Vidgrab_NET.TxMultipurposeEncoderInstance multipurposeEncoderType) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MultipurposeEncoder_GetLastLog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.MultipurposeEncoder_GetLastLog(multipurposeEncoderType);
-            return retVal;
+            return this.ocx.MultipurposeEncoder_GetLastLog(multipurposeEncoderType);
         }
 
         /// <summary>
@@ -665,8 +609,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MultipurposeEncoder_GetCurrentInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MultipurposeEncoder_GetCurrentInfo(multipurposeEncoderType, out inputsTotalDurationMs, out frameCount, out fps, out quality, out sizeWrittenKb, out timeMs, out bitRateKbps, out duplicatedCount, out droppedCount, out exitCode);
-            return retVal;
+            return this.ocx.MultipurposeEncoder_GetCurrentInfo(multipurposeEncoderType, out inputsTotalDurationMs, out frameCount, out fps, out quality, out sizeWrittenKb, out timeMs, out bitRateKbps, out duplicatedCount, out droppedCount, out exitCode);
         }
 
         public virtual void NotifyPlayerTrackbarAction(Vidgrab_NET.TxTrackbarAction trackbarAction) {
@@ -684,24 +627,21 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ONVIF_GetBool", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ONVIF_GetBool(paramIdentifier, out param2);
-            return retVal;
+            return this.ocx.ONVIF_GetBool(paramIdentifier, out param2);
         }
 
         public virtual bool ONVIF_GetDouble(string paramIdentifier, out double param2) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ONVIF_GetDouble", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ONVIF_GetDouble(paramIdentifier, out param2);
-            return retVal;
+            return this.ocx.ONVIF_GetDouble(paramIdentifier, out param2);
         }
 
         public virtual bool ONVIF_GetInt(string paramIdentifier, out int param2) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ONVIF_GetInt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ONVIF_GetInt(paramIdentifier, out param2);
-            return retVal;
+            return this.ocx.ONVIF_GetInt(paramIdentifier, out param2);
         }
 
         /// <summary>
@@ -712,8 +652,7 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ONVIF_GetStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ONVIF_GetStr(paramIdentifier, ref param2);
-            return retVal;
+            return this.ocx.ONVIF_GetStr(paramIdentifier, ref param2);
         }
     }
 }

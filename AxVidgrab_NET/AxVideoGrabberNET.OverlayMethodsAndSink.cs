@@ -20,8 +20,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetIsAnalogVideoDecoderAvailable", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool   returnValue = this.ocx.GetIsAnalogVideoDecoderAvailable();
-			return returnValue;
+			return this.ocx.GetIsAnalogVideoDecoderAvailable();
 		}
 		public virtual  bool  GetIsAudioCrossbarAvailable()
 		{
@@ -29,8 +28,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetIsAudioCrossbarAvailable", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool   returnValue = this.ocx.GetIsAudioCrossbarAvailable();
-			return returnValue;
+			return this.ocx.GetIsAudioCrossbarAvailable();
 		}
 		/// <summary>
 		/// The overlay index is not range-checked here. What happens with a negative index or an
@@ -42,8 +40,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_AlphaBlend", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool   returnValue = this.ocx.GetImageOverlay_AlphaBlend(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_AlphaBlend(index);
 		}
 		public virtual  int  GetImageOverlay_AlphaBlendValue(int index)
 		{
@@ -51,8 +48,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_AlphaBlendValue", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetImageOverlay_AlphaBlendValue(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_AlphaBlendValue(index);
 		}
 		public virtual  bool  GetImageOverlay_ChromaKey(int index)
 		{
@@ -60,8 +56,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_ChromaKey", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool   returnValue = this.ocx.GetImageOverlay_ChromaKey(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_ChromaKey(index);
 		}
 		public virtual  int  GetImageOverlay_ChromaKeyLeewayPercent(int index)
 		{
@@ -69,8 +64,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_ChromaKeyLeewayPercent", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetImageOverlay_ChromaKeyLeewayPercent(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_ChromaKeyLeewayPercent(index);
 		}
 		/// <summary>
 		/// The chroma key color travels as a plain int, not a Color, with no OLE conversion in
@@ -82,8 +76,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_ChromaKeyRGBColor", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetImageOverlay_ChromaKeyRGBColor(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_ChromaKeyRGBColor(index);
 		}
 		public virtual  int  GetImageOverlay_Height(int index)
 		{
@@ -91,8 +84,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_Height", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetImageOverlay_Height(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_Height(index);
 		}
 		public virtual  int  GetImageOverlay_LeftLocation(int index)
 		{
@@ -100,8 +92,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_LeftLocation", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetImageOverlay_LeftLocation(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_LeftLocation(index);
 		}
 		public virtual  double  GetImageOverlay_RotationAngle(int index)
 		{
@@ -109,10 +100,9 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_RotationAngle", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			// The cast leaves the value unchanged. It documents that the angle stays a double end
-			// to end, and SetImageOverlay_RotationAngle passes it back the same way.
-			double   returnValue = (double)this.ocx.GetImageOverlay_RotationAngle(index);
-			return returnValue;
+			// The angle stays a double end to end, and SetImageOverlay_RotationAngle passes it back
+			// the same way.
+			return this.ocx.GetImageOverlay_RotationAngle(index);
 		}
 		public virtual  bool  GetImageOverlay_StretchToVideoSize(int index)
 		{
@@ -120,8 +110,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_StretchToVideoSize", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool   returnValue = this.ocx.GetImageOverlay_StretchToVideoSize(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_StretchToVideoSize(index);
 		}
 		public virtual  int  GetImageOverlay_TargetDisplay(int index)
 		{
@@ -129,8 +118,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_TargetDisplay", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetImageOverlay_TargetDisplay(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_TargetDisplay(index);
 		}
 		public virtual  int  GetImageOverlay_TopLocation(int index)
 		{
@@ -138,8 +126,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_TopLocation", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetImageOverlay_TopLocation(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_TopLocation(index);
 		}
 		public virtual  bool  GetImageOverlay_Transparent(int index)
 		{
@@ -147,8 +134,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_Transparent", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool   returnValue = this.ocx.GetImageOverlay_Transparent(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_Transparent(index);
 		}
 		/// <summary>
 		/// The transparent color is a raw int, like the chroma key color, and is not converted the
@@ -160,8 +146,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_TransparentColorValue", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetImageOverlay_TransparentColorValue(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_TransparentColorValue(index);
 		}
 		public virtual  bool  GetImageOverlay_UseTransparentColor(int index)
 		{
@@ -169,8 +154,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_UseTransparentColor", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool   returnValue = this.ocx.GetImageOverlay_UseTransparentColor(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_UseTransparentColor(index);
 		}
 		/// <summary>
 		/// The enum value is passed through from the interop type without mapping, so it must stay
@@ -182,8 +166,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_VideoAlignment", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			Vidgrab_NET.TxVideoAlignment   returnValue = this.ocx.GetImageOverlay_VideoAlignment(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_VideoAlignment(index);
 		}
 		public virtual  int  GetImageOverlay_Width(int index)
 		{
@@ -191,8 +174,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_Width", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetImageOverlay_Width(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_Width(index);
 		}
 		public virtual  bool  GetImageOverlay_Enabled(int index)
 		{
@@ -200,8 +182,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImageOverlay_Enabled", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool   returnValue = this.ocx.GetImageOverlay_Enabled(index);
-			return returnValue;
+			return this.ocx.GetImageOverlay_Enabled(index);
 		}
 		public virtual  Vidgrab_NET.TxTextOverlayAlign GetTextOverlay_Align(int index)
 		{
@@ -209,8 +190,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_Align", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			Vidgrab_NET.TxTextOverlayAlign   returnValue = this.ocx.GetTextOverlay_Align(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_Align(index);
 		}
 		public virtual  bool  GetTextOverlay_AlphaBlend(int index)
 		{
@@ -218,8 +198,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_AlphaBlend", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool   returnValue = this.ocx.GetTextOverlay_AlphaBlend(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_AlphaBlend(index);
 		}
 		public virtual  int  GetTextOverlay_AlphaBlendValue(int index)
 		{
@@ -227,8 +206,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_AlphaBlendValue", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetTextOverlay_AlphaBlendValue(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_AlphaBlendValue(index);
 		}
 		/// <summary>
 		/// The component returns an OLE color as a uint, and GetColorFromOleColor turns it into a
@@ -241,8 +219,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_BkColor", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint   returnValue = this.ocx.GetTextOverlay_BkColor(index);
-			return System.Windows.Forms.AxHost.GetColorFromOleColor(returnValue);
+			return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.GetTextOverlay_BkColor(index));
 		}
 		public virtual  bool  GetTextOverlay_Enabled(int index)
 		{
@@ -250,8 +227,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_Enabled", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool   returnValue = this.ocx.GetTextOverlay_Enabled(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_Enabled(index);
 		}
 		/// <summary>
 		/// The font comes back as an int, not a Font object. Its meaning is defined by the
@@ -263,8 +239,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_Font", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetTextOverlay_Font(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_Font(index);
 		}
 		public virtual  Color  GetTextOverlay_FontColor(int index)
 		{
@@ -272,8 +247,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_FontColor", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint   returnValue = this.ocx.GetTextOverlay_FontColor(index);
-			return System.Windows.Forms.AxHost.GetColorFromOleColor(returnValue);
+			return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.GetTextOverlay_FontColor(index));
 		}
 		public virtual  int  GetTextOverlay_FontSize(int index)
 		{
@@ -281,8 +255,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_FontSize", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetTextOverlay_FontSize(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_FontSize(index);
 		}
 		public virtual  bool  GetTextOverlay_HighResFont(int index)
 		{
@@ -290,8 +263,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_HighResFont", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool   returnValue = this.ocx.GetTextOverlay_HighResFont(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_HighResFont(index);
 		}
 		public virtual  Vidgrab_NET.TxTextOverlayGradientMode GetTextOverlay_GradientMode(int index)
 		{
@@ -299,8 +271,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_GradientMode", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			Vidgrab_NET.TxTextOverlayGradientMode   returnValue = this.ocx.GetTextOverlay_GradientMode(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_GradientMode(index);
 		}
 		public virtual  Color  GetTextOverlay_GradientColor(int index)
 		{
@@ -308,8 +279,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_GradientColor", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint   returnValue = this.ocx.GetTextOverlay_GradientColor(index);
-			return System.Windows.Forms.AxHost.GetColorFromOleColor(returnValue);
+			return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.GetTextOverlay_GradientColor(index));
 		}
 		public virtual  int  GetTextOverlay_Left(int index)
 		{
@@ -317,8 +287,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_Left", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetTextOverlay_Left(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_Left(index);
 		}
 		public virtual  int  GetTextOverlay_Right(int index)
 		{
@@ -326,8 +295,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_Right", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetTextOverlay_Right(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_Right(index);
 		}
 		public virtual  Vidgrab_NET.TxTextOrientation GetTextOverlay_Orientation(int index)
 		{
@@ -335,8 +303,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_Orientation", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			Vidgrab_NET.TxTextOrientation   returnValue = this.ocx.GetTextOverlay_Orientation(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_Orientation(index);
 		}
 		public virtual  bool  GetTextOverlay_Scrolling(int index)
 		{
@@ -344,8 +311,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_Scrolling", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool   returnValue = this.ocx.GetTextOverlay_Scrolling(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_Scrolling(index);
 		}
 		public virtual  int  GetTextOverlay_ScrollingSpeed(int index)
 		{
@@ -353,8 +319,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_ScrollingSpeed", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetTextOverlay_ScrollingSpeed(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_ScrollingSpeed(index);
 		}
 		public virtual  bool  GetTextOverlay_Shadow(int index)
 		{
@@ -362,8 +327,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_Shadow", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool   returnValue = this.ocx.GetTextOverlay_Shadow(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_Shadow(index);
 		}
 		public virtual  Color  GetTextOverlay_ShadowColor(int index)
 		{
@@ -371,8 +335,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_ShadowColor", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint   returnValue = this.ocx.GetTextOverlay_ShadowColor(index);
-			return System.Windows.Forms.AxHost.GetColorFromOleColor(returnValue);
+			return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.GetTextOverlay_ShadowColor(index));
 		}
 		public virtual  Vidgrab_NET.TxCardinalDirection GetTextOverlay_ShadowDirection(int index)
 		{
@@ -380,8 +343,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_ShadowDirection", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			Vidgrab_NET.TxCardinalDirection   returnValue = this.ocx.GetTextOverlay_ShadowDirection(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_ShadowDirection(index);
 		}
 		/// <summary>
 		/// The text is passed through exactly as the component returns it, with no trimming or
@@ -393,8 +355,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_String", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string   returnValue = this.ocx.GetTextOverlay_String(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_String(index);
 		}
 		public virtual  int  GetTextOverlay_TargetDisplay(int index)
 		{
@@ -402,8 +363,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_TargetDisplay", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetTextOverlay_TargetDisplay(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_TargetDisplay(index);
 		}
 		public virtual  int  GetTextOverlay_Top(int index)
 		{
@@ -411,8 +371,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_Top", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int   returnValue = this.ocx.GetTextOverlay_Top(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_Top(index);
 		}
 		public virtual  bool  GetTextOverlay_Transparent(int index)
 		{
@@ -420,8 +379,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_Transparent", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool   returnValue = this.ocx.GetTextOverlay_Transparent(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_Transparent(index);
 		}
 		public virtual  Vidgrab_NET.TxVideoAlignment GetTextOverlay_VideoAlignment(int index)
 		{
@@ -429,8 +387,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTextOverlay_VideoAlignment", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			Vidgrab_NET.TxVideoAlignment   returnValue = this.ocx.GetTextOverlay_VideoAlignment(index);
-			return returnValue;
+			return this.ocx.GetTextOverlay_VideoAlignment(index);
 		}
 		/// <summary>
 		/// Setters do not read the value back from the component. Any clamping or rejection the
@@ -522,7 +479,7 @@ namespace AxVidgrab_NET
 			{
 				throw new AxHost.InvalidActiveXStateException("SetImageOverlay_RotationAngle", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			this.ocx.SetImageOverlay_RotationAngle(index,  ((double)(value)));
+			this.ocx.SetImageOverlay_RotationAngle(index, value);
 		}
 		
 		public virtual  void SetImageOverlay_StretchToVideoSize(int index, bool  value)

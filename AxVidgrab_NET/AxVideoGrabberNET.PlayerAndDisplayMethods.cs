@@ -25,8 +25,7 @@ namespace AxVidgrab_NET
             }
             // A false result comes from the component itself; this wrapper adds no validation of
             // the file name.
-            bool returnValue = this.ocx.SetImageOverlayFromImageFile(fileName);
-            return returnValue;
+            return this.ocx.SetImageOverlayFromImageFile(fileName);
         }
         
         /// <summary>
@@ -39,8 +38,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetImageOverlayFromImageFile2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetImageOverlayFromImageFile2(index, fileName);
-            return returnValue;
+            return this.ocx.SetImageOverlayFromImageFile2(index, fileName);
         }
         
         public virtual bool SetImageOverlayFromBMPFile(string fileName)
@@ -49,8 +47,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetImageOverlayFromBMPFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetImageOverlayFromBMPFile(fileName);
-            return returnValue;
+            return this.ocx.SetImageOverlayFromBMPFile(fileName);
         }
         
         public virtual bool SetImageOverlayFromBMPFile2(int index, string fileName)
@@ -59,8 +56,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetImageOverlayFromBMPFile2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetImageOverlayFromBMPFile2(index, fileName);
-            return returnValue;
+            return this.ocx.SetImageOverlayFromBMPFile2(index, fileName);
         }
         
         public virtual bool SetImageOverlayFromJPEGFile(string fileName)
@@ -69,8 +65,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetImageOverlayFromJPEGFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetImageOverlayFromJPEGFile(fileName);
-            return returnValue;
+            return this.ocx.SetImageOverlayFromJPEGFile(fileName);
         }
         
         public virtual bool SetImageOverlayFromJPEGFile2(int index, string fileName)
@@ -79,8 +74,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetImageOverlayFromJPEGFile2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetImageOverlayFromJPEGFile2(index, fileName);
-            return returnValue;
+            return this.ocx.SetImageOverlayFromJPEGFile2(index, fileName);
         }
         
         /// <summary>
@@ -92,8 +86,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetImageOverlayFromHBitmap", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetImageOverlayFromHBitmap(bitmap);
-            return returnValue;
+            return this.ocx.SetImageOverlayFromHBitmap(bitmap);
         }
         
         /// <summary>
@@ -105,8 +98,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetImageOverlayFromHBitmap2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetImageOverlayFromHBitmap2(index, bitmap);
-            return returnValue;
+            return this.ocx.SetImageOverlayFromHBitmap2(index, bitmap);
         }
         
         /// <summary>
@@ -118,8 +110,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetIPCameraSetting", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetIPCameraSetting(setting, param2);
-            return returnValue;
+            return this.ocx.SetIPCameraSetting(setting, param2);
         }
         
         public virtual bool SetLogoFromBMPFile(string fileName)
@@ -128,8 +119,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetLogoFromBMPFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetLogoFromBMPFile(fileName);
-            return returnValue;
+            return this.ocx.SetLogoFromBMPFile(fileName);
         }
         
         public virtual bool SetLogoFromJPEGFile(string fileName)
@@ -138,8 +128,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetLogoFromJPEGFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetLogoFromJPEGFile(fileName);
-            return returnValue;
+            return this.ocx.SetLogoFromJPEGFile(fileName);
         }
         
         public virtual bool SetLogoFromHBitmap(int bitmap)
@@ -148,8 +137,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetLogoFromHBitmap", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetLogoFromHBitmap(bitmap);
-            return returnValue;
+            return this.ocx.SetLogoFromHBitmap(bitmap);
         }
         
         /// <summary>
@@ -162,8 +150,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("ScreenRecordingUsingCoordinates", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ScreenRecordingUsingCoordinates(functionEnabled, scLeft, scTop, scWidth, scHeight);
-            return returnValue;
+            return this.ocx.ScreenRecordingUsingCoordinates(functionEnabled, scLeft, scTop, scWidth, scHeight);
         }
         
         /// <summary>
@@ -176,8 +163,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SendCameraCommand", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SendCameraCommand(pan, tilt, relative);
-            return returnValue;
+            return this.ocx.SendCameraCommand(pan, tilt, relative);
         }
         
         /// <summary>
@@ -190,8 +176,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("PutMiscDeviceControl", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PutMiscDeviceControl(miscDeviceControl, index, param3);
-            return returnValue;
+            return this.ocx.PutMiscDeviceControl(miscDeviceControl, index, param3);
         }
         
         /// <summary>
@@ -203,8 +188,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetWindowRecordingByHandle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetWindowRecordingByHandle(window_Handle);
-            return returnValue;
+            return this.ocx.SetWindowRecordingByHandle(window_Handle);
         }
         
         /// <summary>
@@ -217,8 +201,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetWindowTransparency", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetWindowTransparency(wndHandle, useColorKey, useAlpha, alphaValue);
-            return returnValue;
+            return this.ocx.SetWindowTransparency(wndHandle, useColorKey, useAlpha, alphaValue);
         }
         
         /// <summary>
@@ -230,8 +213,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetWindowRecordingByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetWindowRecordingByName(windowName, exactMatch);
-            return returnValue;
+            return this.ocx.SetWindowRecordingByName(windowName, exactMatch);
         }
         
         /// <summary>
@@ -259,8 +241,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("StartAudioRecording", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StartAudioRecording();
-            return returnValue;
+            return this.ocx.StartAudioRecording();
         }
         
         public virtual bool StartAudioRendering()
@@ -269,8 +250,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("StartAudioRendering", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StartAudioRendering();
-            return returnValue;
+            return this.ocx.StartAudioRendering();
         }
         
         public virtual bool StartPreview()
@@ -279,8 +259,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("StartPreview", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StartPreview();
-            return returnValue;
+            return this.ocx.StartPreview();
         }
         
         public virtual bool StartRecording()
@@ -289,8 +268,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("StartRecording", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StartRecording();
-            return returnValue;
+            return this.ocx.StartRecording();
         }
         
         public virtual bool StartReencoding()
@@ -299,8 +277,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("StartReencoding", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StartReencoding();
-            return returnValue;
+            return this.ocx.StartReencoding();
         }
         
         /// <summary>
@@ -312,8 +289,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("Stop", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.Stop();
-            return returnValue;
+            return this.ocx.Stop();
         }
         
         /// <summary>
@@ -350,8 +326,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("ONVIF_SetStr", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ONVIF_SetStr(paramIdentifier, param2);
-            return returnValue;
+            return this.ocx.ONVIF_SetStr(paramIdentifier, param2);
         }
         
         /// <summary>
@@ -366,8 +341,7 @@ namespace AxVidgrab_NET
             }
             // The out arguments go straight through to the component, which sets them all before
             // the boolean result comes back.
-            bool returnValue = this.ocx.ONVIFPTZGetLimits(out pan_Min, out pan_Max, out tilt_Min, out tilt_Max, out zoom_Min, out zoom_Max);
-            return returnValue;
+            return this.ocx.ONVIFPTZGetLimits(out pan_Min, out pan_Max, out tilt_Min, out tilt_Max, out zoom_Min, out zoom_Max);
         }
         
         /// <summary>
@@ -382,8 +356,7 @@ namespace AxVidgrab_NET
             }
             // isMoving is passed through as an int, not a bool, so the caller must interpret its
             // value.
-            bool returnValue = this.ocx.ONVIFPTZGetPosition(out pan, out tilt, out zoom, out uTCTime, out isMoving);
-            return returnValue;
+            return this.ocx.ONVIFPTZGetPosition(out pan, out tilt, out zoom, out uTCTime, out isMoving);
         }
         
         /// <summary>
@@ -396,8 +369,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("ONVIFPTZSetPosition", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ONVIFPTZSetPosition(pan, tilt, zoom, speedRatio, isRelative);
-            return returnValue;
+            return this.ocx.ONVIFPTZSetPosition(pan, tilt, zoom, speedRatio, isRelative);
         }
         
         /// <summary>
@@ -409,8 +381,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("ONVIFPTZStartMove", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ONVIFPTZStartMove(pTZType, oppositeDirection, speedRatio, durationMs);
-            return returnValue;
+            return this.ocx.ONVIFPTZStartMove(pTZType, oppositeDirection, speedRatio, durationMs);
         }
         
         /// <summary>
@@ -422,8 +393,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("ONVIFPTZStopMove", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ONVIFPTZStopMove(pTZType);
-            return returnValue;
+            return this.ocx.ONVIFPTZStopMove(pTZType);
         }
         
         /// <summary>
@@ -435,8 +405,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("ONVIFPTZPreset", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ONVIFPTZPreset(presetAction, presetName);
-            return returnValue;
+            return this.ocx.ONVIFPTZPreset(presetAction, presetName);
         }
         
         public virtual bool ONVIFPTZSendAuxiliaryCommand(string auxiliaryCommand)
@@ -445,8 +414,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("ONVIFPTZSendAuxiliaryCommand", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ONVIFPTZSendAuxiliaryCommand(auxiliaryCommand);
-            return returnValue;
+            return this.ocx.ONVIFPTZSendAuxiliaryCommand(auxiliaryCommand);
         }
         
         /// <summary>
@@ -459,8 +427,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("ONVIFSnapShot", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ONVIFSnapShot(onRawVideoSampleCallbackEnabled, saveToFile, fileName);
-            return returnValue;
+            return this.ocx.ONVIFSnapShot(onRawVideoSampleCallbackEnabled, saveToFile, fileName);
         }
         
         /// <summary>
@@ -472,8 +439,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("ONVIFDeviceInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.ONVIFDeviceInfo(oNVIFDeviceInfoType);
-            return returnValue;
+            return this.ocx.ONVIFDeviceInfo(oNVIFDeviceInfoType);
         }
         
         public virtual bool OpenPlayer()
@@ -482,8 +448,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("OpenPlayer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OpenPlayer();
-            return returnValue;
+            return this.ocx.OpenPlayer();
         }
         
         public virtual bool OpenDVD()
@@ -492,8 +457,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("OpenDVD", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OpenDVD();
-            return returnValue;
+            return this.ocx.OpenDVD();
         }
         
         /// <summary>
@@ -506,8 +470,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("OpenPlayerAtFramePositions", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OpenPlayerAtFramePositions(startFrame, stopFrame, keepBounds, closeAndReopenIfAlreadyOpened);
-            return returnValue;
+            return this.ocx.OpenPlayerAtFramePositions(startFrame, stopFrame, keepBounds, closeAndReopenIfAlreadyOpened);
         }
         
         /// <summary>
@@ -519,8 +482,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("OpenPlayerAtTimePositions", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OpenPlayerAtTimePositions(startTime, stopTime, keepBounds, closeAndReopenIfAlreadyOpened);
-            return returnValue;
+            return this.ocx.OpenPlayerAtTimePositions(startTime, stopTime, keepBounds, closeAndReopenIfAlreadyOpened);
         }
         
         public virtual bool PauseRecording()
@@ -529,8 +491,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("PauseRecording", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PauseRecording();
-            return returnValue;
+            return this.ocx.PauseRecording();
         }
         
         /// <summary>
@@ -554,8 +515,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("PlayerFrameStep", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PlayerFrameStep(frameCount);
-            return returnValue;
+            return this.ocx.PlayerFrameStep(frameCount);
         }
         
         /// <summary>
@@ -567,8 +527,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("Playlist", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.Playlist(playlistAction, videoClip);
-            return returnValue;
+            return this.ocx.Playlist(playlistAction, videoClip);
         }
         
         /// <summary>
@@ -581,8 +540,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("RecordingKBytesWrittenToDisk", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint returnValue = this.ocx.RecordingKBytesWrittenToDisk();
-            return returnValue;
+            return this.ocx.RecordingKBytesWrittenToDisk();
         }
         
         /// <summary>
@@ -595,8 +553,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("ReencodeVideoClip", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ReencodeVideoClip(sourceVideoClip, newVideoClip, includeVideoStream, includeAudioStream, useFrameGrabber, useCurrentVideoCompressor, useCurrentAudioCompressor);
-            return returnValue;
+            return this.ocx.ReencodeVideoClip(sourceVideoClip, newVideoClip, includeVideoStream, includeAudioStream, useFrameGrabber, useCurrentVideoCompressor, useCurrentAudioCompressor);
         }
         
         /// <summary>
@@ -626,8 +583,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("ResetVideoDeviceSettings", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ResetVideoDeviceSettings();
-            return returnValue;
+            return this.ocx.ResetVideoDeviceSettings();
         }
         
         public virtual bool ResumeRecording()
@@ -636,8 +592,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("ResumeRecording", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ResumeRecording();
-            return returnValue;
+            return this.ocx.ResumeRecording();
         }
         
         public virtual void RewindPlayer()
@@ -677,8 +632,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("ScheduleNextActionAtAbsoluteDateTime", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ScheduleNextActionAtAbsoluteDateTime(year, month, day, hour, min, sec, mSec);
-            return returnValue;
+            return this.ocx.ScheduleNextActionAtAbsoluteDateTime(year, month, day, hour, min, sec, mSec);
         }
         
         /// <summary>
@@ -690,8 +644,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("ScheduleNextActionAtAbsoluteTime", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ScheduleNextActionAtAbsoluteTime(hour, min, sec, mSec);
-            return returnValue;
+            return this.ocx.ScheduleNextActionAtAbsoluteTime(hour, min, sec, mSec);
         }
         
         /// <summary>
@@ -704,8 +657,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("ScheduleNextActionFromNow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ScheduleNextActionFromNow(day, hour, min, sec, mSec);
-            return returnValue;
+            return this.ocx.ScheduleNextActionFromNow(day, hour, min, sec, mSec);
         }
         
         /// <summary>
@@ -750,8 +702,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetDisplayAssociatedRenderer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetDisplayAssociatedRenderer(displayIndex, param2);
-            return returnValue;
+            return this.ocx.SetDisplayAssociatedRenderer(displayIndex, param2);
         }
         
         public virtual void SetDisplayAutoSize(int displayIndex, bool value)
@@ -827,8 +778,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetDisplayLocation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetDisplayLocation(displayIndex, windowLeft, windowTop, windowWidth, windowHeight);
-            return returnValue;
+            return this.ocx.SetDisplayLocation(displayIndex, windowLeft, windowTop, windowWidth, windowHeight);
         }
         
         public virtual void SetDisplayMonitor(int displayIndex, int value)
@@ -867,8 +817,7 @@ namespace AxVidgrab_NET
             {
                 throw new AxHost.InvalidActiveXStateException("SetDisplayParent", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetDisplayParent(displayIndex, displayParent);
-            return returnValue;
+            return this.ocx.SetDisplayParent(displayIndex, displayParent);
         }
         
         public virtual void SetDisplayStayOnTop(int displayIndex, bool value)

@@ -23,10 +23,7 @@ namespace AxVidgrab_NET
                 // call rather than a property get or set.
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPlayerFrameRate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast only fixes the result type as double. If the interop method already returns
-            // double, the cast changes nothing.
-            double p0 = ((double)(this.ocx.GetPlayerFrameRate()));
-            return p0;
+            return this.ocx.GetPlayerFrameRate();
         }
         public virtual Vidgrab_NET.TxPlayerState GetPlayerState()
         {
@@ -36,8 +33,7 @@ namespace AxVidgrab_NET
             }
             // The enum is returned exactly as the control reports it. A value with no named member
             // is not mapped or rejected.
-            Vidgrab_NET.TxPlayerState p0 = this.ocx.GetPlayerState();
-            return p0;
+            return this.ocx.GetPlayerState();
         }
         public virtual int GetRecordingBacktimedFramesCount()
         {
@@ -47,8 +43,7 @@ namespace AxVidgrab_NET
             }
             // The count is returned as an int exactly as the control gives it. It is not checked
             // for being negative.
-            int p0 = this.ocx.GetRecordingBacktimedFramesCount();
-            return p0;
+            return this.ocx.GetRecordingBacktimedFramesCount();
         }
         public virtual bool GetRecordingCanPause()
         {
@@ -57,8 +52,7 @@ namespace AxVidgrab_NET
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRecordingCanPause", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This only reports whether pausing is possible. It does not pause anything.
-            bool p0 = this.ocx.GetRecordingCanPause();
-            return p0;
+            return this.ocx.GetRecordingCanPause();
         }
         public virtual double GetRecordingDuration()
         {
@@ -66,8 +60,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRecordingDuration", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double p0 = ((double)(this.ocx.GetRecordingDuration()));
-            return p0;
+            return this.ocx.GetRecordingDuration();
         }
         public virtual string GetRecordingFourCC()
         {
@@ -77,8 +70,7 @@ namespace AxVidgrab_NET
             }
             // The FourCC text is returned as the control reports it. No trimming, padding or case
             // change is applied here.
-            string p0 = this.ocx.GetRecordingFourCC();
-            return p0;
+            return this.ocx.GetRecordingFourCC();
         }
         public virtual int GetRecordingHeight()
         {
@@ -88,8 +80,7 @@ namespace AxVidgrab_NET
             }
             // Height and width come from separate calls, so a size change between them can produce
             // a mismatched pair.
-            int p0 = this.ocx.GetRecordingHeight();
-            return p0;
+            return this.ocx.GetRecordingHeight();
         }
         public virtual int GetRecordingWidth()
         {
@@ -97,8 +88,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRecordingWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetRecordingWidth();
-            return p0;
+            return this.ocx.GetRecordingWidth();
         }
         public virtual double GetReencodingStartFrame()
         {
@@ -108,8 +98,7 @@ namespace AxVidgrab_NET
             }
             // The frame position is typed double like the time values. Comparing it with int frame
             // counts needs an explicit conversion.
-            double p0 = ((double)(this.ocx.GetReencodingStartFrame()));
-            return p0;
+            return this.ocx.GetReencodingStartFrame();
         }
         public virtual double GetReencodingStartTime()
         {
@@ -117,8 +106,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReencodingStartTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double p0 = ((double)(this.ocx.GetReencodingStartTime()));
-            return p0;
+            return this.ocx.GetReencodingStartTime();
         }
         public virtual double GetReencodingStopFrame()
         {
@@ -128,8 +116,7 @@ namespace AxVidgrab_NET
             }
             // The stop frame is a double, the same as the start frame, and it is not checked
             // against the start frame here.
-            double p0 = ((double)(this.ocx.GetReencodingStopFrame()));
-            return p0;
+            return this.ocx.GetReencodingStopFrame();
         }
         public virtual double GetReencodingStopTime()
         {
@@ -139,8 +126,7 @@ namespace AxVidgrab_NET
             }
             // Start and stop times are read by separate calls. Nothing here guarantees that the
             // stop time is at or after the start time.
-            double p0 = ((double)(this.ocx.GetReencodingStopTime()));
-            return p0;
+            return this.ocx.GetReencodingStopTime();
         }
         public virtual int GetSendToDV_DeviceIndex()
         {
@@ -148,8 +134,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSendToDV_DeviceIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetSendToDV_DeviceIndex();
-            return p0;
+            return this.ocx.GetSendToDV_DeviceIndex();
         }
         public virtual int GetSpeakerBalance()
         {
@@ -159,8 +144,7 @@ namespace AxVidgrab_NET
             }
             // Balance and volume are raw ints from the control. No range is enforced or converted
             // here.
-            int p0 = this.ocx.GetSpeakerBalance();
-            return p0;
+            return this.ocx.GetSpeakerBalance();
         }
         public virtual int GetSpeakerVolume()
         {
@@ -168,8 +152,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSpeakerVolume", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetSpeakerVolume();
-            return p0;
+            return this.ocx.GetSpeakerVolume();
         }
         public virtual string GetStreamingURL()
         {
@@ -178,8 +161,7 @@ namespace AxVidgrab_NET
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetStreamingURL", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The URL string is passed back unparsed and unvalidated.
-            string p0 = this.ocx.GetStreamingURL();
-            return p0;
+            return this.ocx.GetStreamingURL();
         }
         public virtual string GetSystemTempPath()
         {
@@ -189,8 +171,7 @@ namespace AxVidgrab_NET
             }
             // The path comes from the control, not from System.IO.Path.GetTempPath. The two are
             // not compared here.
-            string p0 = this.ocx.GetSystemTempPath();
-            return p0;
+            return this.ocx.GetSystemTempPath();
         }
         public virtual int GetTVChannel()
         {
@@ -198,8 +179,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTVChannel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetTVChannel();
-            return p0;
+            return this.ocx.GetTVChannel();
         }
         public virtual int GetTVCountryCode()
         {
@@ -209,8 +189,7 @@ namespace AxVidgrab_NET
             }
             // The country code is returned as a raw int. No mapping to a culture or region is done
             // here.
-            int p0 = this.ocx.GetTVCountryCode();
-            return p0;
+            return this.ocx.GetTVCountryCode();
         }
         public virtual Vidgrab_NET.TxTunerInputType GetTVTunerInputType()
         {
@@ -218,8 +197,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTVTunerInputType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            Vidgrab_NET.TxTunerInputType p0 = this.ocx.GetTVTunerInputType();
-            return p0;
+            return this.ocx.GetTVTunerInputType();
         }
         public virtual Vidgrab_NET.TxTunerMode GetTunerMode()
         {
@@ -227,8 +205,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTunerMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            Vidgrab_NET.TxTunerMode p0 = this.ocx.GetTunerMode();
-            return p0;
+            return this.ocx.GetTunerMode();
         }
         public virtual int GetUniqueID()
         {
@@ -238,8 +215,7 @@ namespace AxVidgrab_NET
             }
             // The ID is whatever int the control reports. This wrapper neither stores it nor
             // checks it for uniqueness.
-            int p0 = this.ocx.GetUniqueID();
-            return p0;
+            return this.ocx.GetUniqueID();
         }
         public virtual bool GetVCRHorizontalLocking()
         {
@@ -247,8 +223,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVCRHorizontalLocking", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p0 = this.ocx.GetVCRHorizontalLocking();
-            return p0;
+            return this.ocx.GetVCRHorizontalLocking();
         }
         public virtual string GetVideoCompressorName()
         {
@@ -256,8 +231,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoCompressorName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string p0 = this.ocx.GetVideoCompressorName();
-            return p0;
+            return this.ocx.GetVideoCompressorName();
         }
         public virtual string GetVideoCompressors()
         {
@@ -268,8 +242,7 @@ namespace AxVidgrab_NET
             // The list and its count come from two separate calls to the control. Nothing here
             // makes them consistent, so a caller that splits this string should not assume it
             // matches a count read at another moment.
-            string p0 = this.ocx.GetVideoCompressors();
-            return p0;
+            return this.ocx.GetVideoCompressors();
         }
         public virtual int GetVideoCompressorsCount()
         {
@@ -278,8 +251,7 @@ namespace AxVidgrab_NET
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoCompressorsCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This count is read independently of the list string returned by GetVideoCompressors.
-            int p0 = this.ocx.GetVideoCompressorsCount();
-            return p0;
+            return this.ocx.GetVideoCompressorsCount();
         }
         public virtual string GetVideoDevices()
         {
@@ -287,8 +259,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoDevices", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string p0 = this.ocx.GetVideoDevices();
-            return p0;
+            return this.ocx.GetVideoDevices();
         }
         public virtual void SetTextOverlay_Enabled(int index, bool value)
         {
@@ -476,8 +447,7 @@ namespace AxVidgrab_NET
             }
             // The Get and Set cursor members are separate calls to the control. Reading and then
             // writing is not atomic.
-            Vidgrab_NET.TxCursors p0 = this.ocx.GetBusyCursor();
-            return p0;
+            return this.ocx.GetBusyCursor();
         }
         public virtual void SetBusyCursor(Vidgrab_NET.TxCursors value)
         {
@@ -494,8 +464,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            Vidgrab_NET.TxCursors p0 = this.ocx.GetVideoCursor();
-            return p0;
+            return this.ocx.GetVideoCursor();
         }
         public virtual void SetVideoCursor(Vidgrab_NET.TxCursors value)
         {
@@ -513,8 +482,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNormalCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            Vidgrab_NET.TxCursors p0 = this.ocx.GetNormalCursor();
-            return p0;
+            return this.ocx.GetNormalCursor();
         }
         public virtual void SetNormalCursor(Vidgrab_NET.TxCursors value)
         {
@@ -534,8 +502,7 @@ namespace AxVidgrab_NET
             }
             // This list string and GetAnalogVideoStandardsCount are separate reads. They are not
             // split or matched against each other here.
-            string p0 = this.ocx.GetAnalogVideoStandards();
-            return p0;
+            return this.ocx.GetAnalogVideoStandards();
         }
         public virtual int GetAnalogVideoStandardsCount()
         {
@@ -543,8 +510,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnalogVideoStandardsCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetAnalogVideoStandardsCount();
-            return p0;
+            return this.ocx.GetAnalogVideoStandardsCount();
         }
         public virtual int GetBufferCount()
         {
@@ -552,8 +518,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBufferCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetBufferCount();
-            return p0;
+            return this.ocx.GetBufferCount();
         }
         public virtual string GetASFProfiles()
         {
@@ -563,8 +528,7 @@ namespace AxVidgrab_NET
             }
             // The profile list is returned as one unsplit string. Its count comes from
             // GetASFProfilesCount in a separate call.
-            string p0 = this.ocx.GetASFProfiles();
-            return p0;
+            return this.ocx.GetASFProfiles();
         }
         public virtual int GetASFProfilesCount()
         {
@@ -572,8 +536,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetASFProfilesCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetASFProfilesCount();
-            return p0;
+            return this.ocx.GetASFProfilesCount();
         }
         public virtual int GetAudioBalance()
         {
@@ -581,8 +544,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioBalance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetAudioBalance();
-            return p0;
+            return this.ocx.GetAudioBalance();
         }
         public virtual string GetAudioCompressorName()
         {
@@ -590,8 +552,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioCompressorName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string p0 = this.ocx.GetAudioCompressorName();
-            return p0;
+            return this.ocx.GetAudioCompressorName();
         }
         public virtual int GetAudioInputBalance()
         {
@@ -599,8 +560,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioInputBalance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetAudioInputBalance();
-            return p0;
+            return this.ocx.GetAudioInputBalance();
         }
         public virtual int GetAudioInputLevel()
         {
@@ -608,8 +568,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioInputLevel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetAudioInputLevel();
-            return p0;
+            return this.ocx.GetAudioInputLevel();
         }
         public virtual bool GetAudioInputMono()
         {
@@ -617,8 +576,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioInputMono", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p0 = this.ocx.GetAudioInputMono();
-            return p0;
+            return this.ocx.GetAudioInputMono();
         }
         public virtual string GetAudioInputs()
         {
@@ -628,8 +586,7 @@ namespace AxVidgrab_NET
             }
             // The input list and GetAudioInputsCount are read by separate calls. They can disagree
             // if the inputs change in between.
-            string p0 = this.ocx.GetAudioInputs();
-            return p0;
+            return this.ocx.GetAudioInputs();
         }
         public virtual int GetAudioInputsCount()
         {
@@ -637,8 +594,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioInputsCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetAudioInputsCount();
-            return p0;
+            return this.ocx.GetAudioInputsCount();
         }
         public virtual string GetAudioDeviceName()
         {
@@ -646,8 +602,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioDeviceName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string p0 = this.ocx.GetAudioDeviceName();
-            return p0;
+            return this.ocx.GetAudioDeviceName();
         }
         public virtual string GetAudioFormats()
         {
@@ -655,10 +610,9 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioFormats", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string p0 = this.ocx.GetAudioFormats();
             // The formats come back as a single string, with no count member alongside it in this
             // class.
-            return p0;
+            return this.ocx.GetAudioFormats();
         }
         public virtual string GetAudioRendererName()
         {
@@ -666,8 +620,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioRendererName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string p0 = this.ocx.GetAudioRendererName();
-            return p0;
+            return this.ocx.GetAudioRendererName();
         }
         public virtual int GetAudioVolume()
         {
@@ -675,8 +628,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioVolume", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetAudioVolume();
-            return p0;
+            return this.ocx.GetAudioVolume();
         }
         public virtual bool GetBusy()
         {
@@ -686,8 +638,7 @@ namespace AxVidgrab_NET
             }
             // The busy flag is read fresh on every call. A true result can be stale by the time
             // the caller reacts to it.
-            bool p0 = this.ocx.GetBusy();
-            return p0;
+            return this.ocx.GetBusy();
         }
         public virtual int GetCropping_YMax()
         {
@@ -697,8 +648,7 @@ namespace AxVidgrab_NET
             }
             // The crop maxima are read one axis at a time. There is no combined getter that
             // returns both in one call.
-            int p0 = this.ocx.GetCropping_YMax();
-            return p0;
+            return this.ocx.GetCropping_YMax();
         }
         public virtual int GetCropping_XMax()
         {
@@ -706,8 +656,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCropping_XMax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetCropping_XMax();
-            return p0;
+            return this.ocx.GetCropping_XMax();
         }
         public virtual double GetCurrentFrameRate()
         {
@@ -715,8 +664,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentFrameRate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double p0 = ((double)(this.ocx.GetCurrentFrameRate()));
-            return p0;
+            return this.ocx.GetCurrentFrameRate();
         }
         public virtual Vidgrab_NET.TxCurrentState GetCurrentState()
         {
@@ -726,8 +674,7 @@ namespace AxVidgrab_NET
             }
             // This is a snapshot. The state can change before the caller acts on it, because each
             // call goes back to the control.
-            Vidgrab_NET.TxCurrentState p0 = this.ocx.GetCurrentState();
-            return p0;
+            return this.ocx.GetCurrentState();
         }
         public virtual double GetDeliveredFrames()
         {
@@ -737,8 +684,7 @@ namespace AxVidgrab_NET
             }
             // A frame count comes back as double. Callers that need an int must convert
             // explicitly, which C# will not do implicitly.
-            double p0 = ((double)(this.ocx.GetDeliveredFrames()));
-            return p0;
+            return this.ocx.GetDeliveredFrames();
         }
         public virtual string GetDirectShowFilters()
         {
@@ -748,8 +694,7 @@ namespace AxVidgrab_NET
             }
             // The filter list is one unsplit string. GetDirectShowFiltersCount is a separate call
             // that is not tied to it.
-            string p0 = this.ocx.GetDirectShowFilters();
-            return p0;
+            return this.ocx.GetDirectShowFilters();
         }
         public virtual int GetDirectShowFiltersCount()
         {
@@ -757,8 +702,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirectShowFiltersCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetDirectShowFiltersCount();
-            return p0;
+            return this.ocx.GetDirectShowFiltersCount();
         }
         public virtual int GetDroppedFrameCount()
         {
@@ -768,8 +712,7 @@ namespace AxVidgrab_NET
             }
             // Unlike GetDeliveredFrames, this count is an int. Mixing the two in arithmetic
             // promotes the int to double.
-            int p0 = this.ocx.GetDroppedFrameCount();
-            return p0;
+            return this.ocx.GetDroppedFrameCount();
         }
         public virtual string GetAudioCompressors()
         {
@@ -777,8 +720,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioCompressors", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string p0 = this.ocx.GetAudioCompressors();
-            return p0;
+            return this.ocx.GetAudioCompressors();
         }
         public virtual int GetAudioCompressorsCount()
         {
@@ -786,8 +728,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioCompressorsCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetAudioCompressorsCount();
-            return p0;
+            return this.ocx.GetAudioCompressorsCount();
         }
         public virtual string GetAudioDevices()
         {
@@ -797,8 +738,7 @@ namespace AxVidgrab_NET
             }
             // The device list and GetAudioDevicesCount are separate reads, so they are only
             // consistent if nothing changes between the two calls.
-            string p0 = this.ocx.GetAudioDevices();
-            return p0;
+            return this.ocx.GetAudioDevices();
         }
         public virtual int GetAudioDevicesCount()
         {
@@ -806,8 +746,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioDevicesCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetAudioDevicesCount();
-            return p0;
+            return this.ocx.GetAudioDevicesCount();
         }
         public virtual string GetAudioRenderers()
         {
@@ -817,8 +756,7 @@ namespace AxVidgrab_NET
             }
             // The renderer names and GetAudioRenderersCount are fetched independently of each
             // other.
-            string p0 = this.ocx.GetAudioRenderers();
-            return p0;
+            return this.ocx.GetAudioRenderers();
         }
         public virtual int GetAudioRenderersCount()
         {
@@ -826,8 +764,7 @@ namespace AxVidgrab_NET
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioRenderersCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p0 = this.ocx.GetAudioRenderersCount();
-            return p0;
+            return this.ocx.GetAudioRenderersCount();
         }
         public virtual Vidgrab_NET.TxFrameGrabberRGBFormat GetFrameGrabberCurrentRGBFormat()
         {
@@ -837,8 +774,7 @@ namespace AxVidgrab_NET
             }
             // The RGB format enum is returned unmapped. A value with no named member passes
             // through unchanged.
-            Vidgrab_NET.TxFrameGrabberRGBFormat p0 = this.ocx.GetFrameGrabberCurrentRGBFormat();
-            return p0;
+            return this.ocx.GetFrameGrabberCurrentRGBFormat();
         }
         public virtual bool GetHoldRecording()
         {
@@ -847,8 +783,7 @@ namespace AxVidgrab_NET
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHoldRecording", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This reads the hold flag only. This wrapper offers no setter for it.
-            bool p0 = this.ocx.GetHoldRecording();
-            return p0;
+            return this.ocx.GetHoldRecording();
         }
         public virtual double GetImageRatio()
         {
@@ -858,8 +793,7 @@ namespace AxVidgrab_NET
             }
             // The ratio is returned as a double with no check for zero here. Callers that divide
             // by it must handle that case themselves.
-            double p0 = ((double)(this.ocx.GetImageRatio()));
-            return p0;
+            return this.ocx.GetImageRatio();
         }
         public virtual bool GetInFrameProgressEvent()
         {
@@ -869,8 +803,7 @@ namespace AxVidgrab_NET
             }
             // This reports a flag held by the control and reads it on each call. This wrapper does
             // not track event dispatch itself.
-            bool p0 = this.ocx.GetInFrameProgressEvent();
-            return p0;
+            return this.ocx.GetInFrameProgressEvent();
         }
     }
 }

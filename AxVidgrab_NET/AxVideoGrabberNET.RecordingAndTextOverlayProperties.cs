@@ -406,7 +406,7 @@ namespace AxVidgrab_NET {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TextOverlay_FontColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Color)(System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.TextOverlay_FontColor)));
+                return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.TextOverlay_FontColor);
             }
             set {
                 if ((this.ocx == null)) {
@@ -577,7 +577,7 @@ namespace AxVidgrab_NET {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TextOverlay_ShadowColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Color)(System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.TextOverlay_ShadowColor)));
+                return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.TextOverlay_ShadowColor);
             }
             set {
                 if ((this.ocx == null)) {
@@ -612,7 +612,7 @@ namespace AxVidgrab_NET {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TextOverlay_BkColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Color)(System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.TextOverlay_BkColor)));
+                return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.TextOverlay_BkColor);
             }
             set {
                 if ((this.ocx == null)) {

@@ -121,10 +121,9 @@ namespace AxVidgrab_NET
 				// The value is converted to an OLE color before it crosses into the control. An
 				// OLE color keeps red in the low byte, so Color.FromArgb(255, 0, 0) becomes
 				// 0x000000FF, and the alpha channel is dropped. Known system colors become a
-				// system-color index with the high bit set, not an RGB value. The cast to uint
-				// matches the ComAliasName of System.UInt32 on the property, so the control
+				// system-color index with the high bit set, not an RGB value. The control
 				// receives the raw OLE color bits.
-				this.ocx.TextOverlay_GradientColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+				this.ocx.TextOverlay_GradientColor = AxHost.GetOleColorFromColor(value);
 			}
 		}
 		

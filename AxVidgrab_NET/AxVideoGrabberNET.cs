@@ -190,8 +190,7 @@ namespace AxVidgrab_NET {
             }
             // The control's own answer is returned as is; no flag value is checked or changed
             // here.
-            int retVal = this.ocx.DrawTextBiDiModeFlagsReadingOnly();
-            return retVal;
+            return this.ocx.DrawTextBiDiModeFlagsReadingOnly();
         }
         
         /// <summary>
@@ -213,24 +212,21 @@ namespace AxVidgrab_NET {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsRightToLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsRightToLeft();
-            return retVal;
+            return this.ocx.IsRightToLeft();
         }
         
         public virtual bool UseRightToLeftReading() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UseRightToLeftReading", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.UseRightToLeftReading();
-            return retVal;
+            return this.ocx.UseRightToLeftReading();
         }
         
         public virtual bool UseRightToLeftScrollBar() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UseRightToLeftScrollBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.UseRightToLeftScrollBar();
-            return retVal;
+            return this.ocx.UseRightToLeftScrollBar();
         }
         
         /// <summary>
