@@ -19,32 +19,13 @@ namespace Vidgrab_NET
         {
             // Filled by FindConnectionPoint; it stays null only if that call fails.
             System.Runtime.InteropServices.ComTypes.IConnectionPoint icp = null;
-            // The GUID names the outgoing event interface whose connection point is requested. The
-            // sixteen bytes are passed as written to the Guid byte-array constructor.
-            Guid guid = new Guid(new byte[]
-			{
-				38,
-				94,
-				210,
-				48,
-				221,
-				255,
-				64,
-				68,
-				189,
-				148,
-				14,
-				220,
-				128,
-				249,
-				10,
-				169
-			});
+            // The GUID names the outgoing event interface whose connection point is requested.
+            Guid guid = typeof(IVideoGrabberNETEvents).GUID;
             // A failing HRESULT from the container surfaces here as an exception. In that case
             // m_ConnectionPoint stays null and the helper list is not replaced, so the calling
             // add_ method fails before it advises anything.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out icp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)icp;
+            this.m_ConnectionPoint = icp;
             // A new list is made on every Init. The old one was either never created or was nulled
             // when the connection point was released, so no live helper is lost here.
             this.m_aEventSinkHelpers = new ArrayList();
