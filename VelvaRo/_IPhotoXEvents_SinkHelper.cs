@@ -44,35 +44,35 @@ namespace VelvaRo
         
         public int m_dwCookie;
         
-        public void OnDropFile(string a)
+        public void OnDropFile(string FileName)
         {
             if ((this.m_OnDropFileDelegate != null))
             {
-                this.m_OnDropFileDelegate(a);
+                this.m_OnDropFileDelegate(FileName);
             }
         }
         
-        public void OnTrackPointMouseDown(int a, int b)
+        public void OnTrackPointMouseDown(int X, int Y)
         {
             if ((this.m_OnTrackPointMouseDownDelegate != null))
             {
-                this.m_OnTrackPointMouseDownDelegate(a, b);
+                this.m_OnTrackPointMouseDownDelegate(X, Y);
             }
         }
         
-        public void OnTrackPointMouseMove(int a, int b)
+        public void OnTrackPointMouseMove(int X, int Y)
         {
             if ((this.m_OnTrackPointMouseMoveDelegate != null))
             {
-                this.m_OnTrackPointMouseMoveDelegate(a, b);
+                this.m_OnTrackPointMouseMoveDelegate(X, Y);
             }
         }
         
-        public void OnTrackPointMouseUp(int a, int b)
+        public void OnTrackPointMouseUp(int X, int Y)
         {
             if ((this.m_OnTrackPointMouseUpDelegate != null))
             {
-                this.m_OnTrackPointMouseUpDelegate(a, b);
+                this.m_OnTrackPointMouseUpDelegate(X, Y);
             }
         }
         
@@ -108,51 +108,51 @@ namespace VelvaRo
             }
         }
         
-        public void OnRotateAt(int a)
+        public void OnRotateAt(int Angle)
         {
             if ((this.m_OnRotateAtDelegate != null))
             {
-                this.m_OnRotateAtDelegate(a);
+                this.m_OnRotateAtDelegate(Angle);
             }
         }
         
-        public void OnMouseDown(int a, int b, int c)
+        public void OnMouseDown(int Button, int X, int Y)
         {
             if ((this.m_OnMouseDownDelegate != null))
             {
-                this.m_OnMouseDownDelegate(a, b, c);
+                this.m_OnMouseDownDelegate(Button, X, Y);
             }
         }
         
-        public void OnMouseUp(int a, int b, int c)
+        public void OnMouseUp(int Button, int X, int Y)
         {
             if ((this.m_OnMouseUpDelegate != null))
             {
-                this.m_OnMouseUpDelegate(a, b, c);
+                this.m_OnMouseUpDelegate(Button, X, Y);
             }
         }
         
-        public void OnMouseMove(int a, int b, int c)
+        public void OnMouseMove(int Button, int X, int Y)
         {
             if ((this.m_OnMouseMoveDelegate != null))
             {
-                this.m_OnMouseMoveDelegate(a, b, c);
+                this.m_OnMouseMoveDelegate(Button, X, Y);
             }
         }
         
-        public void OnDblClick(int a, int b, int c)
+        public void OnDblClick(int Button, int X, int Y)
         {
             if ((this.m_OnDblClickDelegate != null))
             {
-                this.m_OnDblClickDelegate(a, b, c);
+                this.m_OnDblClickDelegate(Button, X, Y);
             }
         }
         
-        public void OnChangeFolderIndex(int a, int b, string c)
+        public void OnChangeFolderIndex(int Index, int Count, string FileName)
         {
             if ((this.m_OnChangeFolderIndexDelegate != null))
             {
-                this.m_OnChangeFolderIndexDelegate(a, b, c);
+                this.m_OnChangeFolderIndexDelegate(Index, Count, FileName);
             }
         }
         
