@@ -11,7 +11,7 @@ namespace VelvaRo
 	/// </summary>
 	[Guid("D8076EE7-021A-4723-B212-4F2D9A179FCC")]
 	[ComImport]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface IPhotoX
 	{
 		/// <summary>
@@ -396,7 +396,7 @@ namespace VelvaRo
 		[SpecialName]
 		[DispId(148)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc(12)]
+		[TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)]
 		void let_Picture([In][MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp pVal);
 
 		[DispId(149)]
