@@ -677,8 +677,8 @@ namespace AxVidgrab_NET
 		/// </summary>
 		internal void RaiseOnOnPlayerDurationUpdated(object sender, System.EventArgs e)
 		{                
-			if (a != null) 
-				a(sender, e);
+			if (onPlayerDurationUpdated != null) 
+				onPlayerDurationUpdated(sender, e);
 		}
 		/// <summary>
 		/// The event argument object is shared with the multicaster, so values a handler writes
@@ -686,8 +686,8 @@ namespace AxVidgrab_NET
 		/// </summary>
 		internal void RaiseOnOnAuthenticationNeeded(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnAuthenticationNeededEvent e)
 		{                
-			if (b != null) 
-				b(sender, e);
+			if (onAuthenticationNeeded != null) 
+				onAuthenticationNeeded(sender, e);
 		}
 		/// <summary>
 		/// Raw sample events can fire once per sample, so handlers here run on every sample and
@@ -695,73 +695,73 @@ namespace AxVidgrab_NET
 		/// </summary>
 		internal void RaiseOnOnRawAudioSample(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnRawAudioSampleEvent e)
 		{                
-			if (c != null) 
-				c(sender, e);
+			if (onRawAudioSample != null) 
+				onRawAudioSample(sender, e);
 		}
 		internal void RaiseOnOnRawVideoSample(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnRawVideoSampleEvent e)
 		{                
-			if (d != null) 
-				d(sender, e);
+			if (onRawVideoSample != null) 
+				onRawVideoSample(sender, e);
 		}
 		internal void RaiseOnOnRecordingCompleted(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingCompletedEvent e)
 		{                
-			if (f != null) 
-				f(sender, e);
+			if (onRecordingCompleted != null) 
+				onRecordingCompleted(sender, e);
 		}
 		internal void RaiseOnOnRecordingPaused(object sender, System.EventArgs e)
 		{                
-			if (g != null) 
-				g(sender, e);
+			if (onRecordingPaused != null) 
+				onRecordingPaused(sender, e);
 		}
 		internal void RaiseOnOnRecordingReadyToStart(object sender, System.EventArgs e)
 		{                
-			if (h != null) 
-				h(sender, e);
+			if (onRecordingReadyToStart != null) 
+				onRecordingReadyToStart(sender, e);
 		}
 		internal void RaiseOnOnRecordingStarted(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnRecordingStartedEvent e)
 		{                
-			if (i != null) 
-				i(sender, e);
+			if (onRecordingStarted != null) 
+				onRecordingStarted(sender, e);
 		}
 		internal void RaiseOnOnReencodingCompleted(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingCompletedEvent e)
 		{                
-			if (j != null) 
-				j(sender, e);
+			if (onReencodingCompleted != null) 
+				onReencodingCompleted(sender, e);
 		}
 		internal void RaiseOnOnReencodingProgress(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingProgressEvent e)
 		{                
-			if (k != null) 
-				k(sender, e);
+			if (onReencodingProgress != null) 
+				onReencodingProgress(sender, e);
 		}
 		internal void RaiseOnOnReencodingStarted(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnReencodingStartedEvent e)
 		{                
-			if (l != null) 
-				l(sender, e);
+			if (onReencodingStarted != null) 
+				onReencodingStarted(sender, e);
 		}
 		internal void RaiseOnOnReinitializing(object sender, System.EventArgs e)
 		{                
-			if (m != null) 
-				m(sender, e);
+			if (onReinitializing != null) 
+				onReinitializing(sender, e);
 		}
 		internal void RaiseOnOnResizeVideo(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnResizeVideoEvent e)
 		{                
-			if (n != null) 
-				n(sender, e);
+			if (onResizeVideo != null) 
+				onResizeVideo(sender, e);
 		}
 		internal void RaiseOnOnStoppingGraph(object sender, System.EventArgs e)
 		{                
-			if (o != null) 
-				o(sender, e);
+			if (onStoppingGraph != null) 
+				onStoppingGraph(sender, e);
 		}
 		internal void RaiseOnOnStoppingGraphCompleted(object sender, System.EventArgs e)
 		{                
-			if (p != null) 
-				p(sender, e);
+			if (onStoppingGraphCompleted != null) 
+				onStoppingGraphCompleted(sender, e);
 		}
 		internal void RaiseOnOnTextOverlayScrollingCompleted(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEvent e)
 		{                
-			if (q != null) 
-				q(sender, e);
+			if (onTextOverlayScrollingCompleted != null) 
+				onTextOverlayScrollingCompleted(sender, e);
 		}
 		/// <summary>
 		/// The event argument is handed to the handlers as the same object, so any field a handler
@@ -769,13 +769,13 @@ namespace AxVidgrab_NET
 		/// </summary>
 		internal void RaiseOnOnThreadSync(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnThreadSyncEvent e)
 		{                
-			if (r != null) 
-				r(sender, e);
+			if (onThreadSync != null) 
+				onThreadSync(sender, e);
 		}
 		internal void RaiseOnOnTVChannelScanCompleted(object sender, System.EventArgs e)
 		{                
-			if (s != null) 
-				s(sender, e);
+			if (onTVChannelScanCompleted != null) 
+				onTVChannelScanCompleted(sender, e);
 		}
 		internal void RaiseOnOnTVChannelScanStarted(object sender, AxVidgrab_NET.IVideoGrabberNETEvents_OnTVChannelScanStartedEvent e)
 		{                

@@ -731,55 +731,55 @@ namespace AxVidgrab_NET
             }
         }
         
-        private EventHandler a;
+        private EventHandler onPlayerDurationUpdated;
         
-        private IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler b;
+        private IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler onAuthenticationNeeded;
         
-        private IVideoGrabberNETEvents_OnRawAudioSampleEventHandler c;
+        private IVideoGrabberNETEvents_OnRawAudioSampleEventHandler onRawAudioSample;
         
-        private IVideoGrabberNETEvents_OnRawVideoSampleEventHandler d;
+        private IVideoGrabberNETEvents_OnRawVideoSampleEventHandler onRawVideoSample;
         
-        private IVideoGrabberNETEvents_OnRecordingCompletedEventHandler f;
+        private IVideoGrabberNETEvents_OnRecordingCompletedEventHandler onRecordingCompleted;
         
-        private EventHandler g;
+        private EventHandler onRecordingPaused;
         
-        private EventHandler h;
+        private EventHandler onRecordingReadyToStart;
         
-        private IVideoGrabberNETEvents_OnRecordingStartedEventHandler i;
+        private IVideoGrabberNETEvents_OnRecordingStartedEventHandler onRecordingStarted;
         
-        private IVideoGrabberNETEvents_OnReencodingCompletedEventHandler j;
+        private IVideoGrabberNETEvents_OnReencodingCompletedEventHandler onReencodingCompleted;
         
-        private IVideoGrabberNETEvents_OnReencodingProgressEventHandler k;
+        private IVideoGrabberNETEvents_OnReencodingProgressEventHandler onReencodingProgress;
         
-        private IVideoGrabberNETEvents_OnReencodingStartedEventHandler l;
+        private IVideoGrabberNETEvents_OnReencodingStartedEventHandler onReencodingStarted;
         
-        private EventHandler m;
+        private EventHandler onReinitializing;
         
-        private IVideoGrabberNETEvents_OnResizeVideoEventHandler n;
+        private IVideoGrabberNETEvents_OnResizeVideoEventHandler onResizeVideo;
         
-        private EventHandler o;
+        private EventHandler onStoppingGraph;
         
-        private EventHandler p;
+        private EventHandler onStoppingGraphCompleted;
         
-        private IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler q;
+        private IVideoGrabberNETEvents_OnTextOverlayScrollingCompletedEventHandler onTextOverlayScrollingCompleted;
         
-        private IVideoGrabberNETEvents_OnThreadSyncEventHandler r;
+        private IVideoGrabberNETEvents_OnThreadSyncEventHandler onThreadSync;
         
-        private EventHandler s;
+        private EventHandler onTVChannelScanCompleted;
         
         public event EventHandler OnPlayerDurationUpdated
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.a += value;
+                this.onPlayerDurationUpdated += value;
             }
             // Removing a handler that was never added leaves the list unchanged and does not
             // throw. Removing one that was added twice drops only its last occurrence.
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.a -= value;
+                this.onPlayerDurationUpdated -= value;
             }
         }
         
@@ -788,12 +788,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.b += value;
+                this.onAuthenticationNeeded += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.b -= value;
+                this.onAuthenticationNeeded -= value;
             }
         }
         
@@ -802,12 +802,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.c += value;
+                this.onRawAudioSample += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.c -= value;
+                this.onRawAudioSample -= value;
             }
         }
         
@@ -816,12 +816,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.d += value;
+                this.onRawVideoSample += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.d -= value;
+                this.onRawVideoSample -= value;
             }
         }
         
@@ -830,12 +830,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.f += value;
+                this.onRecordingCompleted += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.f -= value;
+                this.onRecordingCompleted -= value;
             }
         }
         
@@ -844,12 +844,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.g += value;
+                this.onRecordingPaused += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.g -= value;
+                this.onRecordingPaused -= value;
             }
         }
         
@@ -858,12 +858,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.h += value;
+                this.onRecordingReadyToStart += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.h -= value;
+                this.onRecordingReadyToStart -= value;
             }
         }
         
@@ -872,12 +872,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.i += value;
+                this.onRecordingStarted += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.i -= value;
+                this.onRecordingStarted -= value;
             }
         }
         
@@ -886,12 +886,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.j += value;
+                this.onReencodingCompleted += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.j -= value;
+                this.onReencodingCompleted -= value;
             }
         }
         
@@ -900,12 +900,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.k += value;
+                this.onReencodingProgress += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.k -= value;
+                this.onReencodingProgress -= value;
             }
         }
         
@@ -914,12 +914,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.l += value;
+                this.onReencodingStarted += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.l -= value;
+                this.onReencodingStarted -= value;
             }
         }
         
@@ -928,12 +928,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.m += value;
+                this.onReinitializing += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.m -= value;
+                this.onReinitializing -= value;
             }
         }
         
@@ -942,12 +942,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.n += value;
+                this.onResizeVideo += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.n -= value;
+                this.onResizeVideo -= value;
             }
         }
         
@@ -956,12 +956,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.o += value;
+                this.onStoppingGraph += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.o -= value;
+                this.onStoppingGraph -= value;
             }
         }
         
@@ -970,12 +970,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.p += value;
+                this.onStoppingGraphCompleted += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.p -= value;
+                this.onStoppingGraphCompleted -= value;
             }
         }
         
@@ -984,12 +984,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.q += value;
+                this.onTextOverlayScrollingCompleted += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.q -= value;
+                this.onTextOverlayScrollingCompleted -= value;
             }
         }
 
@@ -998,12 +998,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.r += value;
+                this.onThreadSync += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.r -= value;
+                this.onThreadSync -= value;
             }
         }
         
@@ -1012,12 +1012,12 @@ namespace AxVidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.s += value;
+                this.onTVChannelScanCompleted += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.s -= value;
+                this.onTVChannelScanCompleted -= value;
             }
         }
     }
